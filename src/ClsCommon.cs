@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
+namespace PCCP {
 /// <summary>
 /// Holds at most one mapping handle and one view of it. Both null means nothing is held.
 /// </summary>
@@ -59,7 +60,7 @@ public unsafe class ClsCommon : IDisposable
                 }
                 else
                 {
-                    *(int*)lppCommon = (int)this.m_lpMapView;
+                    *lppCommon = this.m_lpMapView;
                     result = 1;
                 }
             }
@@ -92,7 +93,7 @@ public unsafe class ClsCommon : IDisposable
                 }
                 else
                 {
-                    *(int*)lppCommon = (int)this.m_lpMapView;
+                    *lppCommon = this.m_lpMapView;
                     result = 1;
                 }
             }
@@ -178,4 +179,5 @@ public unsafe class ClsCommon : IDisposable
         this.Dispose(true);
         GC.SuppressFinalize(this);
     }
+}
 }

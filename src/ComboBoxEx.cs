@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 
+namespace PCCP {
 // ComboBoxに拡張を加えたクラス
 
 public	class	ComboBoxEx : ComboBox {
@@ -55,4 +56,5 @@ public	class	ComboBoxEx : ComboBox {
 			g.DrawString(this.Text, this.Font, fg, 2, 4);
 		}
 	}
+}
 }

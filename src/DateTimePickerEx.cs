@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 
+namespace PCCP {
 // DateTimePickerに拡張を加えたクラス
 
 public	class	DateTimePickerEx : DateTimePicker {
@@ -50,4 +51,5 @@ public	class	DateTimePickerEx : DateTimePicker {
 			g.DrawString(this.Text, this.Font, fg, 0, 2);
 		}
 	}
+}
 }

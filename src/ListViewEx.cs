@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Windows.Forms;
 
+namespace PCCP {
 // ListViewとそのサブクラスに拡張を加えたクラスをまとめたファイル
 // ListViewEx を使用するには、このファイルを含むソースコードをコンパイルする必要がある
 
@@ -191,4 +192,5 @@ public	class	ListViewItemEx : ListViewItem {
 			arr_strTextItem = value;
 		}
 	}
+}
 }

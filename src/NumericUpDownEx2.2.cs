@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 
+namespace PCCP {
 // NumericUpDownに拡張を加えたクラス。上下矢印キーで動かした場合、
 // 最小位置と最大位置の範囲で位置を増減する。
 
@@ -112,4 +113,5 @@ public	class	NumericUpDownEx2 : NumericUpDown {
 		}
 	}
 
+}
 }

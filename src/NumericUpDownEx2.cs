@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 
+namespace PCCP {
 public	class	MyUpDownEventArgs : EventArgs {
 	private	bool	bHandled;
 	private	bool	bUp;
@@ -344,4 +345,5 @@ public	class	NumericUpDownEx : NumericUpDown {
 
 		return intWork;
 	}
+}
 }

@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 
+namespace PCCP {
 // NumericUpDownに拡張を加えたクラス
 
 public	class	NumericUpDownEx3 : NumericUpDown {
@@ -15,4 +16,5 @@ public	class	NumericUpDownEx3 : NumericUpDown {
 			}
 		}
 	}
+}
 }

@@ -5,6 +5,7 @@ using System.Data;
 /* Win系																	*/
 using System.Windows.Forms;
 
+namespace PCCP {
 // TextBoxEx
 
 public partial class TextBoxEx : System.Windows.Forms.TextBox
@@ -207,4 +208,14 @@ public partial class TextBoxEx : System.Windows.Forms.TextBox
 
 		return strResult;
 	}
+
+	private static bool HasPermitChars(bool bNum, bool bAlpha, bool bCustom,
+		char[] arrNum, char[] arrAlpha, char[] arrCustom, char chTarget)
+	{
+		if (bNum && Array.IndexOf(arrNum, chTarget) >= 0) return true;
+		if (bAlpha && Array.IndexOf(arrAlpha, chTarget) >= 0) return true;
+		if (bCustom && Array.IndexOf(arrCustom, chTarget) >= 0) return true;
+		return false;
+	}
+}
 }

@@ -939,6 +939,36 @@ namespace PCCP
 			File.WriteAllBytes(strFileName, bWriteData);
 		}
 
+		unsafe private void FSelFnc_Load(object sender, EventArgs e)
+		{
+			void* pCommon = null;
+			sbyte* chrName = stackalloc sbyte[64];
+			System.Data.DataTable dt = null;
+
+			clsCmn = new ClsCommon();
+			if (clsCmn.Create(&pCommon, (uint) sizeof(COM_MG), Module1.ConvStrToChr("PCCP_COMMON", chrName)) == 0)
+			{
+				MessageBox.Show("Failed to create the common area.", "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				Application.Exit();
+				return;
+			}
+			Module1.CcComMg = (COM_MG*) pCommon;
+
+			bEdit = true;
+			dt = new System.Data.DataTable();
+			dt.Columns.Add("Value", System.Type.GetType("System.Int32"));
+			dt.Columns.Add("Display", System.Type.GetType("System.String"));
+			dt.Rows.Add(0, "PN");
+			dt.Rows.Add(1, "N");
+			cmbKind.ValueMember = "Value";
+			cmbKind.DisplayMember = "Display";
+			cmbKind.DataSource = dt;
+			cmbKind.SelectedValue = (object) Module1.g_intKind;
+			bEdit = false;
+
+			DispIcon();
+		}
+
 		private void FSelFnc_FormClosed(object sender, FormClosedEventArgs e)
 		{
 			clsCmn.Close();

@@ -12,6 +12,24 @@ namespace PCCP
 {
     partial class Module1
     {
+        static internal bool g_bLogon = false;
+        static internal bool g_bEditMode = false;
+        static internal int g_intKind = 0;
+        static internal int g_intOutput = 0;
+        unsafe static internal COM_MG* CcComMg = null;
+
+        [DllImport("msvcrt.dll")]
+        unsafe static internal extern void* memset(void* dest, int c, uint count);
+        [DllImport("msvcrt.dll")]
+        unsafe static internal extern void* memcpy(void* dest, void* src, uint count);
+        [DllImport("msvcrt.dll")]
+        unsafe static internal extern uint strlen(sbyte* str);
+        [DllImport("msvcrt.dll")]
+        unsafe static internal extern sbyte* strcpy(sbyte* dest, sbyte* src);
+        [DllImport("msvcrt.dll")]
+        unsafe static internal extern void* malloc(uint size);
+        [DllImport("msvcrt.dll")]
+        unsafe static internal extern void free(void* ptr);
 
         unsafe static internal CFileOp* ResetFileOperation(CFileOp* fileOp)
         {
@@ -354,6 +372,11 @@ namespace PCCP
                 int intRet = ((bytValue >> 4 & 15) * 10) + (bytValue & 15);
                 return intRet;
             }
+        }
+
+        static internal Byte ConvIntToBcd(int intValue)
+        {
+            return (Byte)(((intValue / 10 % 10) << 4) | (intValue % 10));
         }
 
         static internal UInt16 SwapShort(UInt16 shtVal)
@@ -788,7 +811,7 @@ namespace PCCP
 
 
         [STAThread()]
-        static internal int main(string[] args)
+        static internal int Main(string[] args)
         {
             int intRet = 0;
             Application.EnableVisualStyles();

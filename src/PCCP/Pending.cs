@@ -1,0 +1,83 @@
+// TEMPORARY: placeholders so the tree compiles while the issues are worked on. Each issue removes
+// the members it writes for real; this file must be gone before the work lands.
+using System;
+using System.Windows.Forms;
+using System.Drawing.Printing;
+
+namespace PCCP
+{
+	// issue 3 (panel jobs)
+	unsafe public partial class FSelFnc
+	{
+		private int ReceiveProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
+		private void SendProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
+		private byte CRC8CalcuProcess(int iLen, byte* inData) { throw new NotImplementedException(); }
+		private void VerAndCrcQueryProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
+		private void AckSendProcessing(RS232C* Rs232c, byte seq) { throw new NotImplementedException(); }
+		private int WCommandRecvProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
+		private int DataRecvProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
+		private int DataEventRecvProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
+		private int DataMenteRecvProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
+		private void btnUpCfgDat_Click(object sender, EventArgs e) { }
+		private void btnDwnCfgDat_Click(object sender, EventArgs e) { }
+		private void btnDwnOpePrg_Click(object sender, EventArgs e) { }
+	}
+
+	// issue 4 (event log)
+	public partial class FSelFnc
+	{
+		private void btnEvtLogLst_Click(object sender, EventArgs e) { }
+		private void btnMntLst_Click(object sender, EventArgs e) { }
+	}
+	public partial class FEvtLog
+	{
+		private void tsmOpen_Click(object sender, EventArgs e) { }
+		private void tsmSave_Click(object sender, EventArgs e) { }
+		private void tsmSaveAs_Click(object sender, EventArgs e) { }
+		private void FEvtLog_Shown(object sender, EventArgs e) { }
+		private void DispCaption() { }
+		private void SaveEvtListCsv(string strFile) { }
+	}
+	public class FDlgPrtEvt : Form { public PrinterSettings p_prnSet; public bool p_bAll, p_bPrint; public string p_strFolder; }
+	public class FDlgTimFlt : Form { public DateTime p_dtMin, p_dtMax; }
+	public class FDlgSelColEvt : Form { public bool p_bDayTime, p_bClass, p_bStatus, p_bDevMsg, p_bAddress; }
+	public class FDlgVersion : Form { }
+
+	// issue 5 (config editor)
+	public partial class FSelFnc
+	{
+		private void btnCfgDatEdt_Click(object sender, EventArgs e) { }
+	}
+
+	// issue 6 (editor dialogs)
+	partial class Module1
+	{
+		static internal void AddCmbDevClassPfc(ComboBox cmbBox, bool b) { }
+		static internal void AddCmbAuxPower(ComboBox cmbBox, bool b) { }
+		static internal void AddCmbAuxClass(ComboBox cmbBox, bool b) { }
+		static internal void AddCmbRalId(ComboBox cmbBox, bool b) { }
+	}
+	public partial class FDlgDevSetPfc { private void EnableParam() { } }
+	public partial class FDlgAuxSet { private void EnableParam() { } }
+	public partial class FDlgAnnLine { private void Display() { } }
+	public class FDlgAnnWin : Form
+	{
+		public int g_intLineNo, g_intWinNo, p_intClass, p_intVrf, p_intSoak, p_intDelay;
+		public string p_strDevMsg1, p_strDevMsg2;
+		public int[] p_intActZone;
+		public bool p_bDrill, p_bPreSig, p_bDisable;
+	}
+
+	// issue 7 (mapping lists)
+	partial class Module1
+	{
+		static internal int GetClassType(int intClass) { throw new NotImplementedException(); }
+		static internal char[] GetStrDevClassAll(int intClass) { throw new NotImplementedException(); }
+	}
+	public partial class ConfigMappingDialog
+	{
+		private void DispListZone() { }
+		private void DispListAddress() { }
+		private bool SaveFile(string strName) { return false; }
+	}
+}
