@@ -19,6 +19,8 @@ namespace PCCP
 		private int DataEventRecvProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
 		private int DataMenteRecvProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
 		private void btnUpCfgDat_Click(object sender, EventArgs e) { }
+		/// <summary>Runs job iAppliInfo on the worker with strFile, the buttons disabled, pumping messages until it ends; returns CcComMg->iState (1 done).</summary>
+		private int RunJob(int iAppliInfo, string strFile) { throw new NotImplementedException(); }
 		private void btnDwnCfgDat_Click(object sender, EventArgs e) { }
 		private void btnDwnOpePrg_Click(object sender, EventArgs e) { }
 	}
