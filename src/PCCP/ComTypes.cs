@@ -56,12 +56,20 @@ namespace PCCP
 	}
 
 	/// <summary>
-	/// One record of the panel's event or maintenance log.
+	/// One record of the panel's event or maintenance log, as the panel sends it. Texts are ASCII,
+	/// padded with NUL.
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Pack = 1)]
 	unsafe public struct st_EVENT_LOG
 	{
 		public byte bType;				// event type
 		public byte bSub;				// sub code
+		public ushort wClass;			// classification code, low byte first
+		public fixed byte bTime[7];		// date and time in BCD: century, year, month, day, hour, minute, second
+		public fixed byte sClass[24];	// classification
+		public fixed byte sStatus[24];	// status
+		public fixed byte sDevMsg[32];	// device message
+		public fixed byte sAddress[8];	// address
+		public fixed byte sNote[16];	// note
 	}
 }

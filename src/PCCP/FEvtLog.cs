@@ -103,6 +103,9 @@ namespace PCCP
 		private System.Windows.Forms.ListView lstPrint;
 		private unsafe System.Byte* bytFileData;
 		private System.UInt32 dwDataLen;
+		private const string strLogFilter = "PCCP Log File (*.log)|*.log";
+		private string strFileName;
+		public string p_strFile;
 
         #region constractor
 		public FEvtLog(System.Boolean bUp)
@@ -1236,6 +1239,7 @@ namespace PCCP
 			bool bMenu;
 			bool bTime;
 			string strTime2 = null;
+			DateTime dtTime1;
 
 			strTime = null;
 			bMenu = false;
@@ -1292,12 +1296,12 @@ namespace PCCP
 			}
 			if (tsmTime.Checked) // Time Range
 			{
-				// The range test compares formatted strings, not DateTime values, so it only
-				// orders correctly within one year: "12/31/2023 ..." sorts after "01/01/2024 ..."
-				// because the month comes first. Both bounds are inclusive.
+				// The bounds are formatted to whole seconds as the rows are, and all three are read
+				// back as dates, so the order holds across a year end. Both bounds are inclusive.
 				strTime2 = String.Format("{0:MM/dd/yyyy HH:mm:ss}", dtFrom);
 				strTime = String.Format("{0:MM/dd/yyyy HH:mm:ss}", dtTo);
-				if (strTime1.CompareTo(strTime2) >= 0 && strTime1.CompareTo(strTime) <= 0)
+				dtTime1 = DateTime.ParseExact(strTime1, "MM/dd/yyyy HH:mm:ss", null);
+				if (dtTime1 >= DateTime.ParseExact(strTime2, "MM/dd/yyyy HH:mm:ss", null) && dtTime1 <= DateTime.ParseExact(strTime, "MM/dd/yyyy HH:mm:ss", null))
 				{
 					bTime = true;
 				}
@@ -1326,6 +1330,164 @@ namespace PCCP
 			return ret;
 		}
 
+		/// <summary>
+		/// Reads a log file into bytFileData and fills lstEventAll from it: the 14 BCD bytes of the
+		/// from and to times that FSelFnc.WriteTime prepends, then the records. A file of another
+		/// size, with a bad date, or with a record that Module1.CheckEventLog refuses, is not an
+		/// event log and leaves the list as it was.
+		/// </summary>
+		unsafe private System.Boolean LoadFile(string strFile)
+		{
+			CFileOp fileOp;
+			sbyte* chrName = stackalloc sbyte[1024];
+			UInt32 dwSize = 0;
+			UInt32 dwRead = 0;
+			Byte* bytData = null;
+			st_EVENT_LOG* pEvt;
+			Int32 i;
+			System.Collections.Generic.List<ListViewItem> lstItems = new System.Collections.Generic.List<ListViewItem>();
+
+			Module1.ResetFileOperation(&fileOp);
+			if (Module1.OpenFileReadWrite(&fileOp, Module1.ConvStrToChr(strFile, chrName)) == 0)
+			{
+				MessageBox.Show("The file can't be opened.", "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return false;
+			}
+			Module1.GetFileLength(&fileOp, &dwSize);
+			bytData = (Byte*)Module1.malloc(dwSize + 1);
+			Module1.ReadFile(fileOp.hFile, bytData, dwSize, &dwRead, 0);
+			Module1.CloseFileHandle(&fileOp);
+			try
+			{
+				if (dwSize < 14 || (dwSize - 14) % sizeof(st_EVENT_LOG) != 0)
+				{
+					throw new FormatException();
+				}
+				pEvt = (st_EVENT_LOG*)(bytData + 14);
+				for (i = 0; i < (dwSize - 14) / sizeof(st_EVENT_LOG); i++, pEvt++)
+				{
+					if (!Module1.CheckEventLog(pEvt))
+					{
+						throw new FormatException();
+					}
+					// Type 255 is an empty slot of the panel's log.
+					if (pEvt->bType == 255)
+					{
+						continue;
+					}
+					lstItems.Add(new ListViewItemEx(new string[] { (lstItems.Count + 1).ToString(),
+						String.Format("{0:MM/dd/yyyy HH:mm:ss}", BcdToTime(pEvt->bTime)), GetStr(pEvt->sClass, 24),
+						GetStr(pEvt->sStatus, 24), GetStr(pEvt->sDevMsg, 32), GetStr(pEvt->sAddress, 8), GetStr(pEvt->sNote, 16) },
+						new string[] { pEvt->bType.ToString(), pEvt->bSub.ToString(), pEvt->wClass.ToString() }));
+				}
+				dtFrom = BcdToTime(bytData);
+				dtTo = BcdToTime(bytData + 7);
+			}
+			catch (Exception)
+			{
+				Module1.free(bytData);
+				MessageBox.Show("The file is not an event log.", "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return false;
+			}
+			if (bytFileData != null)
+			{
+				Module1.free(bytFileData);
+			}
+			bytFileData = bytData;
+			dwDataLen = dwSize;
+			lstEventAll.Items.Clear();
+			lstEventAll.Items.AddRange(lstItems.ToArray());
+			LoadEvt();
+			DispCol();
+			return true;
+		}
+
+		unsafe private static DateTime BcdToTime(Byte* bytTime)
+		{
+			return new DateTime(Module1.ConvBcdToInt(bytTime[0]) * 100 + Module1.ConvBcdToInt(bytTime[1]), Module1.ConvBcdToInt(bytTime[2]),
+				Module1.ConvBcdToInt(bytTime[3]), Module1.ConvBcdToInt(bytTime[4]), Module1.ConvBcdToInt(bytTime[5]), Module1.ConvBcdToInt(bytTime[6]));
+		}
+
+		/// <summary>
+		/// The text of a NUL-padded field of iLen bytes.
+		/// </summary>
+		unsafe private static string GetStr(Byte* bytText, Int32 iLen)
+		{
+			Int32 i = 0;
+
+			while (i < iLen && bytText[i] != 0)
+			{
+				i++;
+			}
+			return new string((sbyte*)bytText, 0, i);
+		}
+
+		/// <summary>
+		/// Writes bytFileData back as it was read or uploaded; a log saved so no longer needs the
+		/// prompt on closing.
+		/// </summary>
+		unsafe private System.Boolean SaveFile(string strFile)
+		{
+			CFileOp fileOp;
+			sbyte* chrName = stackalloc sbyte[1024];
+			UInt32 dwWritten = 0;
+
+			Module1.ResetFileOperation(&fileOp);
+			if (Module1.CreateFileTruncate(&fileOp, Module1.ConvStrToChr(strFile, chrName)) == 0)
+			{
+				MessageBox.Show("The file can't be written.", "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return false;
+			}
+			Module1.WriteFile(fileOp.hFile, bytFileData, dwDataLen, &dwWritten, 0);
+			Module1.CloseFileHandle(&fileOp);
+			bUpload = false;
+			return true;
+		}
+
+		/// <summary>
+		/// Writes the column titles and the rows of lstPrint, each field quoted.
+		/// </summary>
+		private void SaveEvtListCsv(string strFile)
+		{
+			System.IO.StreamWriter sw = null;
+			Int32 i, j;
+			string[] arrStr = new string[lstPrint.Columns.Count];
+
+			try
+			{
+				sw = new System.IO.StreamWriter(strFile, false, System.Text.Encoding.Default);
+				for (j = 0; j < arrStr.Length; j++)
+				{
+					arrStr[j] = lstPrint.Columns[j].Text;
+				}
+				sw.WriteLine(string.Join(",", arrStr));
+				for (i = 0; i < lstPrint.Items.Count; i++)
+				{
+					for (j = 0; j < arrStr.Length; j++)
+					{
+						arrStr[j] = "\"" + lstPrint.Items[i].SubItems[j].Text.Replace("\"", "\"\"") + "\"";
+					}
+					sw.WriteLine(string.Join(",", arrStr));
+				}
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+			finally
+			{
+				if (sw != null)
+				{
+					sw.Close();
+				}
+			}
+		}
+
+		private void DispCaption()
+		{
+			this.Text = String.Format("PCCP - {0}", strFileName == null ? "Untitled" : System.IO.Path.GetFileName(strFileName));
+		}
+
 		private void FEvtLog_Load(Object sender, EventArgs e)
 		{
 			this.DispCaption();
@@ -1334,6 +1496,69 @@ namespace PCCP
 			dtFrom = DateTime.Now;
 			dtTo = DateTime.Now;
 		}
+		/// <summary>
+		/// An uploaded log is read from p_strFile and has no file of its own until it is saved; a
+		/// log that is refused is not asked to be saved. Otherwise the user picks a saved log.
+		/// </summary>
+		private void FEvtLog_Shown(Object sender, EventArgs e)
+		{
+			if (bUpload)
+			{
+				bUpload = LoadFile(p_strFile);
+			}
+			else
+			{
+				tsmOpen_Click(sender, e);
+			}
+		}
+
+		private void tsmOpen_Click(Object sender, EventArgs e)
+		{
+			FormClosingEventArgs ce = new FormClosingEventArgs(CloseReason.None, false);
+
+			// An uploaded log not yet saved is offered for saving first, as on closing.
+			FEvtLog_FormClosing(sender, ce);
+			if (ce.Cancel)
+			{
+				return;
+			}
+			dlgOpen.Filter = strLogFilter;
+			if (dlgOpen.ShowDialog() == System.Windows.Forms.DialogResult.OK && LoadFile(dlgOpen.FileName))
+			{
+				strFileName = dlgOpen.FileName;
+				bUpload = false;
+				DispCaption();
+			}
+		}
+
+		private void tsmSave_Click(Object sender, EventArgs e)
+		{
+			// An uploaded log has no file yet, so Save asks for one as Save As does.
+			if (strFileName == null)
+			{
+				tsmSaveAs_Click(sender, e);
+			}
+			else
+			{
+				SaveFile(strFileName);
+			}
+		}
+
+		unsafe private void tsmSaveAs_Click(Object sender, EventArgs e)
+		{
+			if (bytFileData == null)
+			{
+				return;
+			}
+			dlgSave.DefaultExt = "log";
+			dlgSave.Filter = strLogFilter;
+			if (dlgSave.ShowDialog() == System.Windows.Forms.DialogResult.OK && SaveFile(dlgSave.FileName))
+			{
+				strFileName = dlgSave.FileName;
+				DispCaption();
+			}
+		}
+
 		unsafe private void FEvtLog_FormClosed(Object sender, FormClosedEventArgs e)
 		{
 			// bytFileData is unmanaged memory released through Module1.free once the form has
@@ -1404,7 +1629,7 @@ namespace PCCP
 					{
 						// The CSV is always named EventLog.csv in the chosen folder, so each
 						// export replaces the previous one there.
-						strFile = string.Format("{0}\\{1}", dp.p_strFolder, "EventLog.csv");
+						strFile = System.IO.Path.Combine(dp.p_strFolder, "EventLog.csv");
 						SaveEvtListCsv(strFile);
 					}
 				}

@@ -1056,6 +1056,58 @@ namespace PCCP
 		{
 		}
 
+		private void btnEvtLogLst_Click(object sender, EventArgs e)
+		{
+			ShowLogList(6, "event log");
+		}
+
+		private void btnMntLst_Click(object sender, EventArgs e)
+		{
+			ShowLogList(5, "maintenance log");
+		}
+
+		/// <summary>
+		/// With the panel reachable and the upload accepted, runs job iAppliInfo (6 event log, 5
+		/// maintenance log) into a work file, prepends the upload's start and end times and shows
+		/// the log, which asks to be saved on closing. Otherwise the list opens on a saved file.
+		/// </summary>
+		private void ShowLogList(int iAppliInfo, string strName)
+		{
+			FEvtLog frmEvtLog = null;
+			string strFile = null;
+			DateTime dtFrom;
+
+			if (!Module1.g_bEditMode && MessageBox.Show(String.Format("Upload the {0} from the FACP?", strName), "PCCP", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+			{
+				strFile = Path.GetTempFileName();
+				dtFrom = DateTime.Now;
+				if (RunJob(iAppliInfo, strFile) != 1)
+				{
+					File.Delete(strFile);
+					MessageBox.Show("Uploading failed.", "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					return;
+				}
+				WriteTime(strFile, dtFrom, DateTime.Now);
+			}
+			try
+			{
+				frmEvtLog = new FEvtLog(strFile != null);
+				frmEvtLog.p_strFile = strFile;
+				frmEvtLog.ShowDialog();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			}
+			finally
+			{
+				if (strFile != null)
+				{
+					File.Delete(strFile);
+				}
+			}
+		}
+
 		private void FSelFnc_VisibleChanged(object sender, EventArgs e)
 		{
 		}
