@@ -1502,6 +1502,7 @@ namespace PCCP
 		/// </summary>
 		private void FEvtLog_Shown(Object sender, EventArgs e)
 		{
+			DispIcon();
 			if (bUpload)
 			{
 				bUpload = LoadFile(p_strFile);
@@ -2269,7 +2270,8 @@ namespace PCCP
 			y = e.PageSettings.HardMarginY / 2.54F;
 
 			br = System.Drawing.Brushes.Black;
-			font = new Font("Courier New", 8);
+			// 8 points, given in world units, which are millimetres below.
+			font = new Font("Courier New", 8F * 25.4F / 72F, GraphicsUnit.World);
 			p = new Pen(Color.Black);
 
 			wl_pos = 260F;
@@ -2285,8 +2287,10 @@ namespace PCCP
 			x7_pos = 260F - x;
 
 			// From here on, every coordinate and pen width is in millimetres, so the x and y
-			// positions above are millimetre offsets on A4 landscape (297 x 210).
-			g.PageUnit = GraphicsUnit.Millimeter;
+			// positions above are millimetre offsets on A4 landscape (297 x 210). Points are scaled
+			// to millimetres, as Mono's libgdiplus places text in points whatever the page unit.
+			g.PageUnit = GraphicsUnit.Point;
+			g.ScaleTransform(72F / 25.4F, 72F / 25.4F);
 			p.Width = 0.1F;
 			g.DrawLine(p, x9_pos, 16.0F - y, 280.0F - x, 16.0F - y);
 			p.Width = 0.4F;
