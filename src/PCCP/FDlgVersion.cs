@@ -85,7 +85,7 @@ namespace PCCP
 		private void FDlgVersion_Load(object sender, EventArgs e)
 		{
 			lblName.Text = Application.ProductName;
-			lblVersion.Text = String.Format("Version {0}", Application.ProductVersion);
+			lblVersion.Text = String.Format("Version {0}", typeof(FDlgVersion).Assembly.GetName().Version);
 		}
 	}
 }
