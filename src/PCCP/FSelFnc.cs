@@ -1084,7 +1084,6 @@ namespace PCCP
 				if (RunJob(iAppliInfo, strFile) != 1)
 				{
 					File.Delete(strFile);
-					MessageBox.Show("Uploading failed.", "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					return;
 				}
 				WriteTime(strFile, dtFrom, DateTime.Now);
