@@ -62,7 +62,7 @@ namespace PCCP
 			// 
 			this.cmbPort.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbPort.FormattingEnabled = true;
-			this.cmbPort.Location = new System.Drawing.Point(140, 12);
+			this.cmbPort.Location = new System.Drawing.Point(152, 12);
 			this.cmbPort.Name = "cmbPort";
 			this.cmbPort.Size = new System.Drawing.Size(100, 20);
 			this.cmbPort.TabIndex = 1;
@@ -78,7 +78,7 @@ namespace PCCP
 			// 
 			// txtPassword
 			// 
-			this.txtPassword.Location = new System.Drawing.Point(140, 40);
+			this.txtPassword.Location = new System.Drawing.Point(152, 40);
 			this.txtPassword.MaxLength = 10;
 			this.txtPassword.Name = "txtPassword";
 			this.txtPassword.PasswordChar = '*';
@@ -96,7 +96,7 @@ namespace PCCP
 			// 
 			// txtPasswordPrg
 			// 
-			this.txtPasswordPrg.Location = new System.Drawing.Point(140, 68);
+			this.txtPasswordPrg.Location = new System.Drawing.Point(152, 68);
 			this.txtPasswordPrg.MaxLength = 10;
 			this.txtPasswordPrg.Name = "txtPasswordPrg";
 			this.txtPasswordPrg.PasswordChar = '*';
@@ -105,7 +105,7 @@ namespace PCCP
 			// 
 			// btnOK
 			// 
-			this.btnOK.Location = new System.Drawing.Point(84, 100);
+			this.btnOK.Location = new System.Drawing.Point(96, 100);
 			this.btnOK.Name = "btnOK";
 			this.btnOK.Size = new System.Drawing.Size(75, 24);
 			this.btnOK.TabIndex = 6;
@@ -116,7 +116,7 @@ namespace PCCP
 			// btnCancel
 			// 
 			this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.btnCancel.Location = new System.Drawing.Point(165, 100);
+			this.btnCancel.Location = new System.Drawing.Point(177, 100);
 			this.btnCancel.Name = "btnCancel";
 			this.btnCancel.Size = new System.Drawing.Size(75, 24);
 			this.btnCancel.TabIndex = 7;
@@ -128,7 +128,7 @@ namespace PCCP
 			this.AcceptButton = this.btnOK;
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
 			this.CancelButton = this.btnCancel;
-			this.ClientSize = new System.Drawing.Size(256, 136);
+			this.ClientSize = new System.Drawing.Size(268, 136);
 			this.Controls.Add(this.btnCancel);
 			this.Controls.Add(this.btnOK);
 			this.Controls.Add(this.txtPasswordPrg);
