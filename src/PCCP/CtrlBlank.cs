@@ -89,6 +89,8 @@ public class CtrlBlank : System.Windows.Forms.UserControl {
 		this.cmbType.Text = ""; //blank
 		this.txtName.Enabled = false; //OFF 
 		this.cmbType.Enabled = false; //OFF 
+		// The value is the blank's type, one more than its index (Module1.GetBlankIndex).
+		Module1.AddCmbItems(this.cmbType, 1, "Alarm", "Pre-Alarm", "Supervisory", "Trouble", "Active", "Suppression", "NAC", "Relay");
 	}
 
 	/// <summary>

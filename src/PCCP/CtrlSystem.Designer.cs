@@ -705,6 +705,7 @@ namespace PCCP
             this.chkAutoSilence.Name = "chkAutoSilence";
             this.chkAutoSilence.Size = new System.Drawing.Size(166, 16);
             this.chkAutoSilence.TabIndex = 28;
+            this.chkAutoSilence.CheckedChanged += new System.EventHandler(this.chkEnable_CheckedChanged);
             this.chkAutoSilence.Text = "Auto Silence Time (30-900)";
             this.chkAutoSilence.UseVisualStyleBackColor = true;
             // 
@@ -716,6 +717,7 @@ namespace PCCP
             this.chkPasTime.Name = "chkPasTime";
             this.chkPasTime.Size = new System.Drawing.Size(117, 16);
             this.chkPasTime.TabIndex = 25;
+            this.chkPasTime.CheckedChanged += new System.EventHandler(this.chkEnable_CheckedChanged);
             this.chkPasTime.Text = "PAS Time (1-180)";
             this.chkPasTime.UseVisualStyleBackColor = true;
             // 
@@ -727,6 +729,7 @@ namespace PCCP
             this.chkPreSignal.Name = "chkPreSignal";
             this.chkPreSignal.Size = new System.Drawing.Size(155, 16);
             this.chkPreSignal.TabIndex = 22;
+            this.chkPreSignal.CheckedChanged += new System.EventHandler(this.chkEnable_CheckedChanged);
             this.chkPreSignal.Text = "Pre-Signal Time (60-180)";
             this.chkPreSignal.UseVisualStyleBackColor = true;
             // 
@@ -2124,6 +2127,7 @@ namespace PCCP
             this.lstZoneSetting.Name = "lstZoneSetting";
             this.lstZoneSetting.Size = new System.Drawing.Size(273, 301);
             this.lstZoneSetting.TabIndex = 0;
+            this.lstZoneSetting.SelectedIndexChanged += new System.EventHandler(this.lstZoneSetting_SelectedIndexChanged);
             this.lstZoneSetting.UseCompatibleStateImageBehavior = false;
             this.lstZoneSetting.View = System.Windows.Forms.View.Details;
             // 
@@ -2163,6 +2167,7 @@ namespace PCCP
             this.rdoZoneNoAttribute.Name = "rdoZoneNoAttribute";
             this.rdoZoneNoAttribute.Size = new System.Drawing.Size(77, 16);
             this.rdoZoneNoAttribute.TabIndex = 8;
+            this.rdoZoneNoAttribute.CheckedChanged += new System.EventHandler(this.rdoZone_CheckedChanged);
             this.rdoZoneNoAttribute.TabStop = true;
             this.rdoZoneNoAttribute.Text = "No Setting";
             this.rdoZoneNoAttribute.UseVisualStyleBackColor = true;
@@ -2175,6 +2180,7 @@ namespace PCCP
             this.rdoZoneSuppression.Name = "rdoZoneSuppression";
             this.rdoZoneSuppression.Size = new System.Drawing.Size(173, 16);
             this.rdoZoneSuppression.TabIndex = 7;
+            this.rdoZoneSuppression.CheckedChanged += new System.EventHandler(this.rdoZone_CheckedChanged);
             this.rdoZoneSuppression.TabStop = true;
             this.rdoZoneSuppression.Text = "Suppression (Non Silencable)";
             this.rdoZoneSuppression.UseVisualStyleBackColor = true;
@@ -2187,6 +2193,7 @@ namespace PCCP
             this.rdoZone120Pulse.Name = "rdoZone120Pulse";
             this.rdoZone120Pulse.Size = new System.Drawing.Size(160, 16);
             this.rdoZone120Pulse.TabIndex = 6;
+            this.rdoZone120Pulse.CheckedChanged += new System.EventHandler(this.rdoZone_CheckedChanged);
             this.rdoZone120Pulse.TabStop = true;
             this.rdoZone120Pulse.Text = "120 pulse (Non Silencable)";
             this.rdoZone120Pulse.UseVisualStyleBackColor = true;
@@ -2199,6 +2206,7 @@ namespace PCCP
             this.rdoZone60Pulse.Name = "rdoZone60Pulse";
             this.rdoZone60Pulse.Size = new System.Drawing.Size(154, 16);
             this.rdoZone60Pulse.TabIndex = 5;
+            this.rdoZone60Pulse.CheckedChanged += new System.EventHandler(this.rdoZone_CheckedChanged);
             this.rdoZone60Pulse.TabStop = true;
             this.rdoZone60Pulse.Text = "60 pulse (Non Silencable)";
             this.rdoZone60Pulse.UseVisualStyleBackColor = true;
@@ -2211,6 +2219,7 @@ namespace PCCP
             this.rdoZoneContinuous.Name = "rdoZoneContinuous";
             this.rdoZoneContinuous.Size = new System.Drawing.Size(168, 16);
             this.rdoZoneContinuous.TabIndex = 4;
+            this.rdoZoneContinuous.CheckedChanged += new System.EventHandler(this.rdoZone_CheckedChanged);
             this.rdoZoneContinuous.TabStop = true;
             this.rdoZoneContinuous.Text = "Continuous (Non Silencable)";
             this.rdoZoneContinuous.UseVisualStyleBackColor = true;
@@ -2223,6 +2232,7 @@ namespace PCCP
             this.rdoZone2ndStage.Name = "rdoZone2ndStage";
             this.rdoZone2ndStage.Size = new System.Drawing.Size(104, 16);
             this.rdoZone2ndStage.TabIndex = 3;
+            this.rdoZone2ndStage.CheckedChanged += new System.EventHandler(this.rdoZone_CheckedChanged);
             this.rdoZone2ndStage.TabStop = true;
             this.rdoZone2ndStage.Text = "2nd Stage Code";
             this.rdoZone2ndStage.UseVisualStyleBackColor = true;
@@ -2235,6 +2245,7 @@ namespace PCCP
             this.rdoZone1stStage.Name = "rdoZone1stStage";
             this.rdoZone1stStage.Size = new System.Drawing.Size(102, 16);
             this.rdoZone1stStage.TabIndex = 2;
+            this.rdoZone1stStage.CheckedChanged += new System.EventHandler(this.rdoZone_CheckedChanged);
             this.rdoZone1stStage.TabStop = true;
             this.rdoZone1stStage.Text = "1st Stage Code";
             this.rdoZone1stStage.UseVisualStyleBackColor = true;
@@ -2247,6 +2258,7 @@ namespace PCCP
             this.rdoZoneSynchro.Name = "rdoZoneSynchro";
             this.rdoZoneSynchro.Size = new System.Drawing.Size(64, 16);
             this.rdoZoneSynchro.TabIndex = 1;
+            this.rdoZoneSynchro.CheckedChanged += new System.EventHandler(this.rdoZone_CheckedChanged);
             this.rdoZoneSynchro.TabStop = true;
             this.rdoZoneSynchro.Text = "Synchro";
             this.rdoZoneSynchro.UseVisualStyleBackColor = true;
@@ -2259,6 +2271,7 @@ namespace PCCP
             this.rdoZoneNAC.Name = "rdoZoneNAC";
             this.rdoZoneNAC.Size = new System.Drawing.Size(148, 16);
             this.rdoZoneNAC.TabIndex = 0;
+            this.rdoZoneNAC.CheckedChanged += new System.EventHandler(this.rdoZone_CheckedChanged);
             this.rdoZoneNAC.TabStop = true;
             this.rdoZoneNAC.Text = "System NAC Code Type";
             this.rdoZoneNAC.UseVisualStyleBackColor = true;
@@ -2728,6 +2741,7 @@ namespace PCCP
             this.chkAle3.Name = "chkAle3";
             this.chkAle3.Size = new System.Drawing.Size(51, 16);
             this.chkAle3.TabIndex = 4;
+            this.chkAle3.CheckedChanged += new System.EventHandler(this.chkEnable_CheckedChanged);
             this.chkAle3.Text = "ALE4";
             this.chkAle3.UseVisualStyleBackColor = true;
             // 
@@ -2739,6 +2753,7 @@ namespace PCCP
             this.chkAle2.Name = "chkAle2";
             this.chkAle2.Size = new System.Drawing.Size(51, 16);
             this.chkAle2.TabIndex = 2;
+            this.chkAle2.CheckedChanged += new System.EventHandler(this.chkEnable_CheckedChanged);
             this.chkAle2.Text = "ALE3";
             this.chkAle2.UseVisualStyleBackColor = true;
             // 
@@ -2750,6 +2765,7 @@ namespace PCCP
             this.chkAle1.Name = "chkAle1";
             this.chkAle1.Size = new System.Drawing.Size(51, 16);
             this.chkAle1.TabIndex = 0;
+            this.chkAle1.CheckedChanged += new System.EventHandler(this.chkEnable_CheckedChanged);
             this.chkAle1.Text = "ALE2";
             this.chkAle1.UseVisualStyleBackColor = true;
             // 
@@ -2860,6 +2876,7 @@ namespace PCCP
             this.nudUnit.Name = "nudUnit";
             this.nudUnit.Size = new System.Drawing.Size(47, 19);
             this.nudUnit.TabIndex = 0;
+            this.nudUnit.ValueChanged += new System.EventHandler(this.nudUnit_ValueChanged);
             this.nudUnit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // tabPageAux

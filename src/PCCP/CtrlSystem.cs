@@ -455,6 +455,8 @@ namespace PCCP
 			ctrlHoliday18.chkHoliday.Text = "Holiday18";
 			ctrlHoliday19.chkHoliday.Text = "Holiday19";
 			ctrlHoliday20.chkHoliday.Text = "Holiday20";
+
+			InitInput();
 		}
 
 		/// <summary>

@@ -1020,6 +1020,29 @@ namespace PCCP
 			}
 		}
 
+		/// <summary>
+		/// bEdit stays set while the editor is open, so the kind can't change under it.
+		/// </summary>
+		private void btnCfgDatEdt_Click(object sender, EventArgs e)
+		{
+			FCfgDatEdt frmCfgDatEdt = null;
+
+			bEdit = true;
+			try
+			{
+				frmCfgDatEdt = new FCfgDatEdt();
+				frmCfgDatEdt.ShowDialog();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			}
+			finally
+			{
+				bEdit = false;
+			}
+		}
+
 		private void btnOption_Click(object sender, EventArgs e)
 		{
 			FDlgOption frmOption = null;

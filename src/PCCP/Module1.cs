@@ -299,6 +299,39 @@ namespace PCCP
         }
         //END Function AddCmbDactRing
 
+        /// <summary>
+        /// Fills a combo with the given texts, valued intFirst upwards, and selects the first.
+        /// </summary>
+        static internal void AddCmbItems(ComboBox cmbBox, int intFirst, params string[] arr_strDisplay)
+        {
+            DataRow dr;
+            DataTable dt;
+            int i;
+            dt = new DataTable();
+            cmbBox.Items.Clear();
+            dt.Columns.Add("Value", System.Type.GetType("System.Int32"));
+            dt.Columns.Add("Display", System.Type.GetType("System.String"));
+            for (i = 0; i < arr_strDisplay.Length; i++)
+            {
+                dr = dt.NewRow();
+                dr["Value"] = intFirst + i;
+                dr["Display"] = arr_strDisplay[i];
+                dt.Rows.Add(dr);
+            }
+            cmbBox.ValueMember = "Value";
+            cmbBox.DisplayMember = "Display";
+            cmbBox.DataSource = dt;
+            cmbBox.SelectedValue = (object)intFirst;
+        }
+
+        /// <summary>
+        /// The 14 zones of a row as a comma list, all unused (65535).
+        /// </summary>
+        static internal string GetZoneNone()
+        {
+            return String.Join(",", Enumerable.Repeat("65535", 14));
+        }
+
         static internal int CheckInputNud(NumericUpDown nudCtl)
         {
             int intRet;

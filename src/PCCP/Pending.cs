@@ -45,12 +45,6 @@ namespace PCCP
 	public class FDlgSelColEvt : Form { public bool p_bDayTime, p_bClass, p_bStatus, p_bDevMsg, p_bAddress; }
 	public class FDlgVersion : Form { }
 
-	// issue 5 (config editor)
-	public partial class FSelFnc
-	{
-		private void btnCfgDatEdt_Click(object sender, EventArgs e) { }
-	}
-
 	// issue 6 (editor dialogs)
 	partial class Module1
 	{

@@ -1,0 +1,661 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+namespace PCCP
+{
+	/// <summary>
+	/// Config. Data Edit: hosts CtrlSystem, CtrlLoop and PfcListControl and keeps them in a
+	/// configuration file. The file is text, one "key=value" a setting under a "[Tab]" line for
+	/// each tab; a list row is one "list=row" line, its fields tab-separated: the SubItem count,
+	/// the SubItems, then the TextItems (a tab, CR, LF or backslash in a field as \t, \r, \n, \\).
+	/// A blank entry is "class&lt;TAB&gt;type&lt;TAB&gt;text", empty when unused.
+	/// </summary>
+	public class FCfgDatEdt : System.Windows.Forms.Form
+	{
+		private System.Windows.Forms.MenuStrip menuStrip1;
+		private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem tsmNew;
+		private System.Windows.Forms.ToolStripMenuItem tsmOpen;
+		private System.Windows.Forms.ToolStripMenuItem tsmSave;
+		private System.Windows.Forms.ToolStripMenuItem tsmSaveAs;
+		private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+		private System.Windows.Forms.ToolStripMenuItem tsmExit;
+		private System.Windows.Forms.ToolStripMenuItem viewToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem tsmSelCol;
+		private System.Windows.Forms.TabControl tabEdit;
+		private System.Windows.Forms.TabPage tabPageSystem;
+		private System.Windows.Forms.TabPage tabPageLoop;
+		private System.Windows.Forms.TabPage tabPagePfc;
+		public CtrlSystem ctrlSystem;
+		public CtrlLoop ctrlLoop;
+		public PfcListControl pfcListControl;
+		private System.Windows.Forms.OpenFileDialog dlgOpen;
+		private System.Windows.Forms.SaveFileDialog dlgSave;
+		private System.ComponentModel.IContainer components = null;
+		private CtrlBlank[] arr_ctlBlank;
+		private int[] arr_intColWidthDef;
+		private string g_strFile = "";
+		private string g_strDefault;
+		private string g_strSaved;
+
+		/// <summary>
+		/// FDlgSelCol's flags for CtrlLoop columns 1 to 20, in column order.
+		/// </summary>
+		private static readonly string[] arr_strSelCol = { "IdChecked", "p_bClass", "p_bDevMsg", "p_bPreAlmZone", "p_bAlmZone",
+			"p_bPreAlmDay", "p_bPreAlmNight", "p_bAlmDay", "p_bAlmNight", "VerificationTimeChecked", "p_bSoak", "p_bDelay",
+			"PreAlarmChecked", "LedBlinkingChecked", "p_bDayNight", "p_bDrill", "PreSignalChecked", "p_bInput", "p_bBypass", "p_bLowTemp" };
+
+		public FCfgDatEdt()
+		{
+			int i;
+
+			InitializeComponent();
+
+			arr_ctlBlank = new CtrlBlank[] { ctrlSystem.ctrlBlank1, ctrlSystem.ctrlBlank2, ctrlSystem.ctrlBlank3, ctrlSystem.ctrlBlank4,
+				ctrlSystem.ctrlBlank5, ctrlSystem.ctrlBlank6, ctrlSystem.ctrlBlank7, ctrlSystem.ctrlBlank8 };
+			arr_intColWidthDef = new int[ctrlLoop.lstLoop.Columns.Count];
+			for (i = 0; i < arr_intColWidthDef.Length; i++)
+			{
+				arr_intColWidthDef[i] = ctrlLoop.lstLoop.Columns[i].Width;
+			}
+			// PFC rows: NAC1-4 and Dry1-3 at addresses 1 to 7. TextItems follow the columns:
+			// address, class (255 unused), message, the 14 zones (65535 unused), soak, delay,
+			// normal on, drill, pre-signal, bypass.
+			string[] arr_strPfc = { "NAC1", "NAC2", "NAC3", "NAC4", "Dry1", "Dry2", "Dry3" };
+			for (i = 0; i < arr_strPfc.Length; i++)
+			{
+				pfcListControl.lstPfc.Items.Add(new ListViewItemEx(new string[] { arr_strPfc[i], "", "", "", "", "", "", "", "", "" },
+					new string[] { (i + 1).ToString(), "255", "", Module1.GetZoneNone(), "0", "0", "0", "0", "0", "0" }));
+			}
+			g_strDefault = GetData();
+			g_strSaved = g_strDefault;
+			DispCaption();
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				if (components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+			this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.tsmNew = new System.Windows.Forms.ToolStripMenuItem();
+			this.tsmOpen = new System.Windows.Forms.ToolStripMenuItem();
+			this.tsmSave = new System.Windows.Forms.ToolStripMenuItem();
+			this.tsmSaveAs = new System.Windows.Forms.ToolStripMenuItem();
+			this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+			this.tsmExit = new System.Windows.Forms.ToolStripMenuItem();
+			this.viewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.tsmSelCol = new System.Windows.Forms.ToolStripMenuItem();
+			this.tabEdit = new System.Windows.Forms.TabControl();
+			this.tabPageSystem = new System.Windows.Forms.TabPage();
+			this.tabPageLoop = new System.Windows.Forms.TabPage();
+			this.tabPagePfc = new System.Windows.Forms.TabPage();
+			this.ctrlSystem = new PCCP.CtrlSystem();
+			this.ctrlLoop = new PCCP.CtrlLoop();
+			this.pfcListControl = new PCCP.PfcListControl();
+			this.dlgOpen = new System.Windows.Forms.OpenFileDialog();
+			this.dlgSave = new System.Windows.Forms.SaveFileDialog();
+			this.menuStrip1.SuspendLayout();
+			this.tabEdit.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// menuStrip1
+			// 
+			this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.fileToolStripMenuItem,
+			this.viewToolStripMenuItem});
+			this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+			this.menuStrip1.Name = "menuStrip1";
+			this.menuStrip1.Size = new System.Drawing.Size(792, 24);
+			this.menuStrip1.TabIndex = 0;
+			// 
+			// fileToolStripMenuItem
+			// 
+			this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.tsmNew,
+			this.tsmOpen,
+			this.tsmSave,
+			this.tsmSaveAs,
+			this.toolStripSeparator1,
+			this.tsmExit});
+			this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+			this.fileToolStripMenuItem.Text = "&File";
+			// 
+			// tsmNew
+			// 
+			this.tsmNew.Name = "tsmNew";
+			this.tsmNew.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.N)));
+			this.tsmNew.Text = "&New";
+			this.tsmNew.Click += new System.EventHandler(this.tsmNew_Click);
+			// 
+			// tsmOpen
+			// 
+			this.tsmOpen.Name = "tsmOpen";
+			this.tsmOpen.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O)));
+			this.tsmOpen.Text = "&Open";
+			this.tsmOpen.Click += new System.EventHandler(this.tsmOpen_Click);
+			// 
+			// tsmSave
+			// 
+			this.tsmSave.Name = "tsmSave";
+			this.tsmSave.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
+			this.tsmSave.Text = "&Save";
+			this.tsmSave.Click += new System.EventHandler(this.tsmSave_Click);
+			// 
+			// tsmSaveAs
+			// 
+			this.tsmSaveAs.Name = "tsmSaveAs";
+			this.tsmSaveAs.Text = "Save &As";
+			this.tsmSaveAs.Click += new System.EventHandler(this.tsmSaveAs_Click);
+			// 
+			// tsmExit
+			// 
+			this.tsmExit.Name = "tsmExit";
+			this.tsmExit.Text = "E&xit";
+			this.tsmExit.Click += new System.EventHandler(this.tsmExit_Click);
+			// 
+			// viewToolStripMenuItem
+			// 
+			this.viewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.tsmSelCol});
+			this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
+			this.viewToolStripMenuItem.Text = "&View";
+			// 
+			// tsmSelCol
+			// 
+			this.tsmSelCol.Name = "tsmSelCol";
+			this.tsmSelCol.Text = "Select &Column";
+			this.tsmSelCol.Click += new System.EventHandler(this.tsmSelCol_Click);
+			// 
+			// tabEdit
+			// 
+			this.tabEdit.Controls.Add(this.tabPageSystem);
+			this.tabEdit.Controls.Add(this.tabPageLoop);
+			this.tabEdit.Controls.Add(this.tabPagePfc);
+			this.tabEdit.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tabEdit.Location = new System.Drawing.Point(0, 24);
+			this.tabEdit.Name = "tabEdit";
+			this.tabEdit.SelectedIndex = 0;
+			this.tabEdit.Size = new System.Drawing.Size(792, 509);
+			this.tabEdit.TabIndex = 1;
+			// 
+			// tabPageSystem
+			// 
+			this.tabPageSystem.Controls.Add(this.ctrlSystem);
+			this.tabPageSystem.Name = "tabPageSystem";
+			this.tabPageSystem.Text = "System";
+			// 
+			// tabPageLoop
+			// 
+			this.tabPageLoop.Controls.Add(this.ctrlLoop);
+			this.tabPageLoop.Name = "tabPageLoop";
+			this.tabPageLoop.Text = "Loop";
+			// 
+			// tabPagePfc
+			// 
+			this.tabPagePfc.Controls.Add(this.pfcListControl);
+			this.tabPagePfc.Name = "tabPagePfc";
+			this.tabPagePfc.Text = "PFC";
+			// 
+			// ctrlSystem
+			// 
+			this.ctrlSystem.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.ctrlSystem.Name = "ctrlSystem";
+			// 
+			// ctrlLoop
+			// 
+			this.ctrlLoop.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.ctrlLoop.Name = "ctrlLoop";
+			this.ctrlLoop.lstLoop.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.lstList_ColumnClick);
+			// 
+			// pfcListControl
+			// 
+			this.pfcListControl.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.pfcListControl.Name = "pfcListControl";
+			this.pfcListControl.lstPfc.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.lstList_ColumnClick);
+			// 
+			// dlgOpen, dlgSave
+			// 
+			this.dlgOpen.Filter = "PCCP Configuration File (*.cfg)|*.cfg";
+			this.dlgSave.DefaultExt = "cfg";
+			this.dlgSave.Filter = "PCCP Configuration File (*.cfg)|*.cfg";
+			// 
+			// FCfgDatEdt
+			// 
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+			this.ClientSize = new System.Drawing.Size(792, 533);
+			this.Controls.Add(this.tabEdit);
+			this.Controls.Add(this.menuStrip1);
+			this.MainMenuStrip = this.menuStrip1;
+			this.Name = "FCfgDatEdt";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FCfgDatEdt_FormClosing);
+			this.menuStrip1.ResumeLayout(false);
+			this.menuStrip1.PerformLayout();
+			this.tabEdit.ResumeLayout(false);
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+
+		/// <summary>
+		/// The blank table of the Blank tab: entry i is "class&lt;TAB&gt;type&lt;TAB&gt;text" of
+		/// Blank(i+1), class 201 to 208, or "" when the blank is unused.
+		/// </summary>
+		public string[] GetBlankTable()
+		{
+			string[] arr_strBlank = new string[8];
+
+			for (int i = 0; i < 8; i++)
+			{
+				arr_strBlank[i] = "";
+				if (arr_ctlBlank[i].chkBlank.Checked)
+				{
+					arr_strBlank[i] = String.Format("{0}\t{1}\t{2}", 201 + i, arr_ctlBlank[i].cmbType.SelectedValue, arr_ctlBlank[i].txtName.Text);
+				}
+			}
+			return arr_strBlank;
+		}
+
+		private void SetBlankTable(string[] arr_strBlank)
+		{
+			for (int i = 0; i < 8; i++)
+			{
+				arr_ctlBlank[i].chkBlank.Checked = arr_strBlank[i] != "";
+				arr_ctlBlank[i].txtName.Text = (arr_strBlank[i] + "\t\t").Split('\t')[2];
+				arr_ctlBlank[i].cmbType.SelectedIndex = Module1.GetBlankIndex(arr_strBlank, 201 + i);
+			}
+		}
+
+		/// <summary>
+		/// The controls that hold the settings under ctlParent, by key: the control's name, after
+		/// the names of the user controls it sits in. The zone attribute buttons only show the
+		/// selected row, so they are left out.
+		/// </summary>
+		private void GetCtl(Control ctlParent, string strPrefix, Dictionary<string, Control> dicCtl)
+		{
+			foreach (Control ctl in ctlParent.Controls)
+			{
+				if (ctl is CtrlBlank || ctl is TextBoxBase || ctl is CheckBox || ctl is RadioButton || ctl is UpDownBase
+					|| ctl is ComboBox || ctl is DateTimePicker || ctl is ListView)
+				{
+					dicCtl[strPrefix + ctl.Name] = ctl;
+				}
+				else if (ctl != ctrlSystem.groupBox6)
+				{
+					GetCtl(ctl, ctl is UserControl ? strPrefix + ctl.Name + "." : strPrefix, dicCtl);
+				}
+			}
+		}
+
+		/// <summary>
+		/// The tabs that give the file its sections: CtrlSystem's, then Loop and PFC.
+		/// </summary>
+		private List<TabPage> GetSection()
+		{
+			List<TabPage> lstPage = new List<TabPage>();
+
+			foreach (TabPage pagTab in ctrlSystem.tabMain.TabPages)
+			{
+				lstPage.Add(pagTab);
+			}
+			lstPage.Add(tabPageLoop);
+			lstPage.Add(tabPagePfc);
+			return lstPage;
+		}
+
+		/// <summary>
+		/// The whole configuration as the file's text.
+		/// </summary>
+		private string GetData()
+		{
+			StringBuilder sbData = new StringBuilder();
+			string[] arr_strBlank = GetBlankTable();
+			Dictionary<string, Control> dicCtl;
+			string strValue;
+
+			foreach (TabPage pagTab in GetSection())
+			{
+				sbData.AppendFormat("[{0}]\r\n", pagTab.Name.Substring(7));
+				dicCtl = new Dictionary<string, Control>();
+				GetCtl(pagTab, "", dicCtl);
+				foreach (KeyValuePair<string, Control> kvCtl in dicCtl)
+				{
+					Control ctl = kvCtl.Value;
+					if (ctl is ListView)
+					{
+						foreach (ListViewItemEx objLi in ((ListView)ctl).Items)
+						{
+							sbData.AppendFormat("{0}={1}\r\n", kvCtl.Key, GetRow(objLi));
+						}
+						continue;
+					}
+					if (ctl is CtrlBlank)
+						strValue = arr_strBlank[Array.IndexOf(arr_ctlBlank, ctl)];
+					else if (ctl is CheckBox)
+						strValue = ((CheckBox)ctl).Checked ? "1" : "0";
+					else if (ctl is RadioButton)
+						strValue = ((RadioButton)ctl).Checked ? "1" : "0";
+					else if (ctl is ComboBox)
+						strValue = Convert.ToString(((ComboBox)ctl).SelectedValue);
+					else if (ctl is DateTimePicker)
+						strValue = ((DateTimePicker)ctl).Value.ToString("yyyy/MM/dd HH:mm:ss", CultureInfo.InvariantCulture);
+					else
+						strValue = ctl.Text;
+					sbData.AppendFormat("{0}={1}\r\n", kvCtl.Key, strValue);
+				}
+			}
+			return sbData.ToString();
+		}
+
+		/// <summary>
+		/// Shows the configuration that strData holds; the lists get exactly its rows.
+		/// </summary>
+		private void SetData(string strData)
+		{
+			Dictionary<string, Control> dicCtl = new Dictionary<string, Control>();
+			string[] arr_strBlank = GetBlankTable();
+			Control ctl;
+			int intPos;
+			string strValue;
+
+			foreach (TabPage pagTab in GetSection())
+			{
+				GetCtl(pagTab, "", dicCtl);
+			}
+			foreach (Control ctlList in dicCtl.Values)
+			{
+				if (ctlList is ListView)
+				{
+					((ListView)ctlList).ListViewItemSorter = null;
+					((ListView)ctlList).Items.Clear();
+				}
+			}
+			foreach (string strLine in strData.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None))
+			{
+				intPos = strLine.IndexOf('=');
+				if (intPos < 0 || !dicCtl.TryGetValue(strLine.Substring(0, intPos), out ctl))
+				{
+					continue;
+				}
+				strValue = strLine.Substring(intPos + 1);
+				if (ctl is ListView)
+					((ListView)ctl).Items.Add(GetRow(strValue));
+				else if (ctl is CtrlBlank)
+					arr_strBlank[Array.IndexOf(arr_ctlBlank, ctl)] = strValue;
+				else if (ctl is CheckBox)
+					((CheckBox)ctl).Checked = strValue == "1";
+				else if (ctl is RadioButton)
+					((RadioButton)ctl).Checked = strValue == "1";
+				else if (ctl is ComboBox)
+					((ComboBox)ctl).SelectedValue = Module1.ConvStrToInt(strValue);
+				else if (ctl is DateTimePicker)
+					((DateTimePicker)ctl).Value = DateTime.ParseExact(strValue, "yyyy/MM/dd HH:mm:ss", CultureInfo.InvariantCulture);
+				else
+					ctl.Text = strValue;
+			}
+			SetBlankTable(arr_strBlank);
+		}
+
+		private static string GetRow(ListViewItemEx objLi)
+		{
+			List<string> lstField = new List<string>();
+
+			lstField.Add(objLi.SubItems.Count.ToString());
+			foreach (ListViewItem.ListViewSubItem objSub in objLi.SubItems)
+			{
+				lstField.Add(objSub.Text);
+			}
+			lstField.AddRange(objLi.TextItemArray);
+			for (int i = 0; i < lstField.Count; i++)
+			{
+				lstField[i] = (lstField[i] ?? "").Replace("\\", "\\\\").Replace("\t", "\\t").Replace("\r", "\\r").Replace("\n", "\\n");
+			}
+			return String.Join("\t", lstField);
+		}
+
+		private static ListViewItemEx GetRow(string strRow)
+		{
+			string[] arr_strField = strRow.Split('\t');
+			int intSub;
+
+			for (int i = 0; i < arr_strField.Length; i++)
+			{
+				arr_strField[i] = Regex.Replace(arr_strField[i], @"\\(.)", m => m.Groups[1].Value == "t" ? "\t"
+					: m.Groups[1].Value == "r" ? "\r" : m.Groups[1].Value == "n" ? "\n" : m.Groups[1].Value);
+			}
+			intSub = Module1.ConvStrToInt(arr_strField[0]);
+			string[] arr_strSub = new string[intSub];
+			string[] arr_strText = new string[arr_strField.Length - 1 - intSub];
+			Array.Copy(arr_strField, 1, arr_strSub, 0, intSub);
+			Array.Copy(arr_strField, 1 + intSub, arr_strText, 0, arr_strText.Length);
+			return new ListViewItemEx(arr_strSub, arr_strText);
+		}
+
+		/// <summary>
+		/// Every enabled spinner must hold a value in its range; only the 2nd to 5th output zones
+		/// of a cross or counting zone may stay blank. The first one that doesn't is shown.
+		/// </summary>
+		private bool CheckInput()
+		{
+			Dictionary<string, Control> dicCtl = new Dictionary<string, Control>();
+			int intRet;
+
+			foreach (TabPage pagTab in GetSection())
+			{
+				GetCtl(pagTab, "", dicCtl);
+			}
+			foreach (Control ctl in dicCtl.Values)
+			{
+				if (!(ctl is NumericUpDown) || !ctl.Enabled)
+				{
+					continue;
+				}
+				intRet = Module1.CheckInputNudStr(ctl.Text, (NumericUpDown)ctl);
+				if (intRet == 2 || (intRet == 1 && !Regex.IsMatch(ctl.Name, "^nudOut[2-5]$")))
+				{
+					for (Control ctlTab = ctl; ctlTab != null; ctlTab = ctlTab.Parent)
+					{
+						if (ctlTab is TabPage)
+						{
+							((TabControl)ctlTab.Parent).SelectedTab = (TabPage)ctlTab;
+						}
+					}
+					ctl.Focus();
+					MessageBox.Show(intRet == 1 ? "Please enter a value." : "The value is out of range.", "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					return false;
+				}
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// Saves to strFile after the input check, setting the File tab's creation date (the first
+		/// time) and change date.
+		/// </summary>
+		private bool SaveFile(string strFile)
+		{
+			string strNow = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss", CultureInfo.InvariantCulture);
+
+			if (!CheckInput())
+			{
+				return false;
+			}
+			if (ctrlSystem.txtCreation.Text == "")
+			{
+				ctrlSystem.txtCreation.Text = strNow;
+			}
+			ctrlSystem.txtChange.Text = strNow;
+			try
+			{
+				File.WriteAllText(strFile, GetData());
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return false;
+			}
+			g_strFile = strFile;
+			g_strSaved = GetData();
+			DispCaption();
+			return true;
+		}
+
+		private bool LoadFile(string strFile)
+		{
+			try
+			{
+				SetData(File.ReadAllText(strFile));
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return false;
+			}
+			g_strFile = strFile;
+			g_strSaved = GetData();
+			DispCaption();
+			return true;
+		}
+
+		private bool SaveFileAs()
+		{
+			dlgSave.FileName = Path.GetFileName(g_strFile);
+			if (dlgSave.ShowDialog() != DialogResult.OK)
+			{
+				return false;
+			}
+			return SaveFile(dlgSave.FileName);
+		}
+
+		/// <summary>
+		/// When the data differ from the file, asks whether to save them; false means stay.
+		/// </summary>
+		private bool CheckSave()
+		{
+			if (GetData() == g_strSaved)
+			{
+				return true;
+			}
+			switch (MessageBox.Show("The configuration data has been changed.\r\nDo you want to save the changes?", "PCCP", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question))
+			{
+				case DialogResult.Yes:
+					return g_strFile == "" ? SaveFileAs() : SaveFile(g_strFile);
+				case DialogResult.No:
+					return true;
+			}
+			return false;
+		}
+
+		private void DispCaption()
+		{
+			this.Text = String.Format("Config. Data Edit - {0}", g_strFile == "" ? "(New)" : Path.GetFileName(g_strFile));
+		}
+
+		private void tsmNew_Click(object sender, EventArgs e)
+		{
+			if (CheckSave())
+			{
+				SetData(g_strDefault);
+				g_strFile = "";
+				g_strSaved = GetData();
+				DispCaption();
+			}
+		}
+
+		private void tsmOpen_Click(object sender, EventArgs e)
+		{
+			if (CheckSave() && dlgOpen.ShowDialog() == DialogResult.OK)
+			{
+				LoadFile(dlgOpen.FileName);
+			}
+		}
+
+		private void tsmSave_Click(object sender, EventArgs e)
+		{
+			if (g_strFile == "")
+			{
+				SaveFileAs();
+			}
+			else
+			{
+				SaveFile(g_strFile);
+			}
+		}
+
+		private void tsmSaveAs_Click(object sender, EventArgs e)
+		{
+			SaveFileAs();
+		}
+
+		private void tsmExit_Click(object sender, EventArgs e)
+		{
+			this.Close();
+		}
+
+		private void FCfgDatEdt_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			if (!CheckSave())
+			{
+				e.Cancel = true;
+			}
+		}
+
+		/// <summary>
+		/// A loop column FDlgSelCol leaves unchecked gets width 0; a checked one its default width.
+		/// </summary>
+		private void tsmSelCol_Click(object sender, EventArgs e)
+		{
+			FDlgSelCol frmSelCol = new FDlgSelCol();
+			int i;
+
+			for (i = 0; i < arr_strSelCol.Length; i++)
+			{
+				typeof(FDlgSelCol).GetProperty(arr_strSelCol[i]).SetValue(frmSelCol, ctrlLoop.lstLoop.Columns[i + 1].Width != 0, null);
+			}
+			if (frmSelCol.ShowDialog() == DialogResult.OK)
+			{
+				for (i = 0; i < arr_strSelCol.Length; i++)
+				{
+					bool bDsp = (bool)typeof(FDlgSelCol).GetProperty(arr_strSelCol[i]).GetValue(frmSelCol, null);
+					ctrlLoop.lstLoop.Columns[i + 1].Width = bDsp ? arr_intColWidthDef[i + 1] : 0;
+				}
+			}
+			frmSelCol.Dispose();
+		}
+
+		/// <summary>
+		/// A column click sorts the list on that column; a second click on it reverses the order.
+		/// </summary>
+		private void lstList_ColumnClick(object sender, ColumnClickEventArgs e)
+		{
+			ListView lstList = sender as ListView;
+			ListViewItemComparer cmpList = lstList.ListViewItemSorter as ListViewItemComparer;
+
+			if (cmpList == null)
+			{
+				cmpList = new ListViewItemComparer(e.Column);
+			}
+			else
+			{
+				cmpList.Column = e.Column;
+			}
+			lstList.ListViewItemSorter = cmpList;
+			lstList.Sort();
+		}
+	}
+}
