@@ -38,8 +38,11 @@ public	class	DateTimePickerEx : DateTimePicker {
 
 		g = e.Graphics;
 
-		// When Comp is off, nothing is drawn here. When disabled, system gray colours are used.
-		if (_bComp) {
+		// When Comp is off, the base control draws (under Mono it paints itself here). When
+		// disabled, system gray colours are used.
+		if (!_bComp) {
+			base.OnPaint(e);
+		} else {
 			if (this.Enabled) {
 				sb = new SolidBrush(this.BackColor);
 				fg = new SolidBrush(this.ForeColor);

@@ -238,7 +238,7 @@ namespace PCCP
 			// FCfgDatEdt
 			// 
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-			this.ClientSize = new System.Drawing.Size(792, 533);
+			this.ClientSize = new System.Drawing.Size(900, 600);
 			this.Controls.Add(this.tabEdit);
 			this.Controls.Add(this.menuStrip1);
 			this.MainMenuStrip = this.menuStrip1;
@@ -382,6 +382,7 @@ namespace PCCP
 				if (ctlList is ListView)
 				{
 					((ListView)ctlList).ListViewItemSorter = null;
+					((ListView)ctlList).BeginUpdate();
 					((ListView)ctlList).Items.Clear();
 				}
 			}
@@ -409,6 +410,13 @@ namespace PCCP
 					ctl.Text = strValue;
 			}
 			SetBlankTable(arr_strBlank);
+			foreach (Control ctlList in dicCtl.Values)
+			{
+				if (ctlList is ListView)
+				{
+					((ListView)ctlList).EndUpdate();
+				}
+			}
 		}
 
 		private static string GetRow(ListViewItemEx objLi)
