@@ -142,5 +142,56 @@ namespace PCCP.Tests
 				Assert.True(f.IsDisposed);
 			}
 		}
+
+		/// <summary>Config. Data Edit opens the editor; the kind is held (bEdit) only while it is open.</summary>
+		[Fact]
+		public void MainWindowOpensTheEditorWithTheKindHeld()
+		{
+			Module1.g_bLogon = true;
+			using (var m = new FSelFnc())
+			{
+				m.Show();
+				Form opened = null;
+				bool held = false;
+				Ui.Run(() => Ui.Click(m, "btnCfgDatEdt"), f => { opened = f; held = Ui.Get<bool>(m, "bEdit"); return DialogResult.Cancel; });
+				Assert.IsType<FCfgDatEdt>(opened);
+				Assert.True(held);
+				Assert.False(Ui.Get<bool>(m, "bEdit"));
+			}
+		}
+
+		/// <summary>Select Column hides the loop columns left unchecked (width 0) and shows them again at their width.</summary>
+		[Fact]
+		public void SelectColumnHidesAndShowsLoopColumns()
+		{
+			using (var f = new FCfgDatEdt())
+			{
+				f.Show();
+				ListView.ColumnHeaderCollection cols = f.ctrlLoop.lstLoop.Columns;
+				Ui.Run(() => Ui.Call(f, "tsmSelCol_Click", null, EventArgs.Empty), d => { var c = (FDlgSelCol)d; c.IdChecked = false; c.p_bSoak = false; c.p_bLowTemp = false; return DialogResult.OK; });
+				Assert.Equal(new[] { 50, 0, 160, 160 }, new[] { cols[0].Width, cols[1].Width, cols[2].Width, cols[3].Width });
+				Assert.Equal(new[] { 60, 0, 60, 0 }, new[] { cols[10].Width, cols[11].Width, cols[12].Width, cols[20].Width });
+				Ui.Run(() => Ui.Call(f, "tsmSelCol_Click", null, EventArgs.Empty), d => { Assert.False(((FDlgSelCol)d).p_bSoak); ((FDlgSelCol)d).p_bSoak = true; return DialogResult.OK; });
+				Assert.Equal(60, cols[11].Width);
+				Assert.Equal(0, cols[1].Width);
+			}
+		}
+
+		/// <summary>A column click sorts the PFC list on that column; a second click reverses it.</summary>
+		[Fact]
+		public void ColumnClickSortsAndReverses()
+		{
+			using (var f = new FCfgDatEdt())
+			{
+				f.Show();
+				Ui.Get<TabControl>(f, "tabEdit").SelectedIndex = 2;
+				ListView lst = f.pfcListControl.lstPfc;
+				Ui.Call(f, "lstList_ColumnClick", lst, new ColumnClickEventArgs(0));
+				Assert.Equal("Dry1", lst.Items[0].Text);
+				Assert.Equal("NAC4", lst.Items[6].Text);
+				Ui.Call(f, "lstList_ColumnClick", lst, new ColumnClickEventArgs(0));
+				Assert.Equal("NAC4", lst.Items[0].Text);
+			}
+		}
 	}
 }
