@@ -119,25 +119,20 @@ namespace PCCP
             string[] arr_strDisplay = new string[16];
             int[] arr_intInhibit = new int[292];
 
-            Module1.AddCmbItems(cmbNACCodeType, 0, "Continuous", "60 pulse", "120 pulse");
-            Module1.AddCmbItems(cmb1stStageCode, 0, "Continuous", "60 pulse", "120 pulse");
-            Module1.AddCmbItems(cmb2ndStageCode, 0, "Continuous", "60 pulse", "120 pulse");
+            foreach(ComboBox cmbCode in new ComboBox[] { cmbNACCodeType, cmb1stStageCode, cmb2ndStageCode })
+                Module1.AddCmbItems(cmbCode, 0, "Continuous", "60 pulse", "120 pulse");
+            foreach(ComboBox cmbLoop in new ComboBox[] { cmbLoopStyle, cmbAle1, cmbAle2, cmbAle3 })
+                Module1.AddCmbItems(cmbLoop, 0, "Class B", "Class A");
+            foreach(ComboBox cmbLine in new ComboBox[] { cmbLine1, cmbLine2 })
+                Module1.AddCmbItems(cmbLine, 0, "Tone", "Pulse");
+            foreach(ComboBox cmbEnable in new ComboBox[] { cmbMonitor1, cmbMonitor2, cmbBypass, cmbDactMode })
+                Module1.AddCmbItems(cmbEnable, 0, "Disable", "Enable");
             Module1.AddCmbItems(cmbAbortType, 0, "Type 1", "Type 2", "Type 3");
-            Module1.AddCmbItems(cmbLoopStyle, 0, "Class B", "Class A");
-            Module1.AddCmbItems(cmbAle1, 0, "Class B", "Class A");
-            Module1.AddCmbItems(cmbAle2, 0, "Class B", "Class A");
-            Module1.AddCmbItems(cmbAle3, 0, "Class B", "Class A");
             Module1.AddCmbItems(cmbSynchroSetting, 0, "Off", "On");
             Module1.AddCmbItems(cmbOutputStyle, 1, "Style 1", "Style 2", "Style 3", "Style 4");
             Module1.AddCmbItems(cmbTwoStageTime, 0, "0", "60", "120", "180", "240", "300");
             Module1.AddCmbItems(cmbDateFormat, 0, "MM/DD/YY", "DD/MM/YY", "YY/MM/DD");
             Module1.AddCmbItems(cmbUnitType, 0, "Fahrenheit", "Celsius");
-            Module1.AddCmbItems(cmbLine1, 0, "Tone", "Pulse");
-            Module1.AddCmbItems(cmbLine2, 0, "Tone", "Pulse");
-            Module1.AddCmbItems(cmbMonitor1, 0, "Disable", "Enable");
-            Module1.AddCmbItems(cmbMonitor2, 0, "Disable", "Enable");
-            Module1.AddCmbItems(cmbBypass, 0, "Disable", "Enable");
-            Module1.AddCmbItems(cmbDactMode, 0, "Disable", "Enable");
             Module1.AddCmbDactRing(cmbDetect);
             // AC power fault delay: 30 minutes, then 1 to 15 hours
             arr_strDisplay[0] = "30 min.";

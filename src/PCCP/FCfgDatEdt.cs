@@ -517,9 +517,7 @@ namespace PCCP
 				MessageBox.Show(ex.Message, "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
 			}
-			g_strFile = strFile;
-			g_strSaved = GetData();
-			DispCaption();
+			SetFile(strFile);
 			return true;
 		}
 
@@ -534,9 +532,7 @@ namespace PCCP
 				MessageBox.Show(ex.Message, "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
 			}
-			g_strFile = strFile;
-			g_strSaved = GetData();
-			DispCaption();
+			SetFile(strFile);
 			return true;
 		}
 
@@ -569,6 +565,16 @@ namespace PCCP
 			return false;
 		}
 
+		/// <summary>
+		/// strFile ("" for none) now holds the data shown.
+		/// </summary>
+		private void SetFile(string strFile)
+		{
+			g_strFile = strFile;
+			g_strSaved = GetData();
+			DispCaption();
+		}
+
 		private void DispCaption()
 		{
 			this.Text = String.Format("Config. Data Edit - {0}", g_strFile == "" ? "(New)" : Path.GetFileName(g_strFile));
@@ -579,9 +585,7 @@ namespace PCCP
 			if (CheckSave())
 			{
 				SetData(g_strDefault);
-				g_strFile = "";
-				g_strSaved = GetData();
-				DispCaption();
+				SetFile("");
 			}
 		}
 
