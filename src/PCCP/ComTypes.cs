@@ -33,6 +33,8 @@ namespace PCCP
 		public int iSendBackupLength;
 		public int iRecvLength;
 		public int iRecvHkDataLength;
+		public CFileOp cFileOp;						// the file being sent or received
+		public ushort iFileCrc;						// CRC16 of the blocks sent so far
 		public fixed byte sSendData[RAW_SIZE];
 		public fixed byte sSendBackup[RAW_SIZE];
 		public fixed byte sRecvData[RAW_SIZE];

@@ -35,6 +35,8 @@ namespace PCCP
 		private bool bEdit;
 		private string strDwnPrg;
 		private string strCurVer;
+		private volatile bool bJob;
+		private string g_strFile;
 		private bool bSlc1;
 		private bool bSlc2;
 		private bool bSlc3;
@@ -468,7 +470,7 @@ namespace PCCP
 		}
 
 		/// <summary>
-		/// Copies the part after the last backslash into a 64-byte destination.
+		/// Copies the part after the last backslash or slash into a 64-byte destination.
 		/// </summary>
 		unsafe private void GetFileNameProcess(byte* sResultData, byte* sSrcData)
 		{
@@ -478,7 +480,7 @@ namespace PCCP
 
 			while (idx < len)
 			{
-				if (*(sSrcData + fileIdx) != 0x5C)
+				if (*(sSrcData + fileIdx) != 0x5C && *(sSrcData + fileIdx) != 0x2F)
 				{
 					--fileIdx;
 					++idx;
@@ -619,6 +621,312 @@ namespace PCCP
 				iRes = 1;
 			}
 			return iRes;
+		}
+
+		// The frames' command bytes and block size (the panel's replies are 'a', 'n', 'P', 'V', 'W' and
+		// 'D'). A download is 'S' job, 'F' size (4 bytes, high first) and file name, 'B' blocks, 'E'
+		// the file's CRC16 (high first); an upload is 'U' job, then 'R' for each block, answered by
+		// 'D' and up to BLOCK_SIZE bytes, fewer ending the file; 'v' asks the version, 'Z' ends.
+		private const byte CMD_DWN_START = 0x53;
+		private const byte CMD_DWN_HEAD = 0x46;
+		private const byte CMD_DWN_DATA = 0x42;
+		private const byte CMD_DWN_END = 0x45;
+		private const byte CMD_UP_START = 0x55;
+		private const byte CMD_UP_DATA = 0x52;
+		private const byte CMD_VER = 0x76;
+		private const byte CMD_END = 0x5A;
+		private const int BLOCK_SIZE = 1024;
+		private const uint RECV_TIMEOUT = 500;		// ms for each byte of a reply
+
+		/// <summary>
+		/// Reads one frame, 0x02 up to 0x03, and checks it. Returns 1 for a good frame, -2 on a
+		/// time-out, -6 when the program is ending, FormatCheck's result otherwise.
+		/// </summary>
+		unsafe private int ReceiveProcess(RS232C* Rs232c)
+		{
+			uint dwRead = 0;
+
+			Rs232c->iRecvLength = 0;
+			do
+			{
+				if (bTerminate)
+				{
+					return -6;
+				}
+				if (Module1.ReadFile(Rs232c->iComFileHandle, &Rs232c->sRecvData[Rs232c->iRecvLength], 1, &dwRead, 0) == 0)
+				{
+					return -1;
+				}
+				if (dwRead == 0)
+				{
+					return -2;
+				}
+				if (Rs232c->iRecvLength != 0 || Rs232c->sRecvData[0] == 0x02)
+				{
+					++Rs232c->iRecvLength;
+				}
+			} while ((Rs232c->iRecvLength == 0 || Rs232c->sRecvData[Rs232c->iRecvLength - 1] != 0x03) && Rs232c->iRecvLength < RS232C.RAW_SIZE);
+			return FormatCheck(Rs232c);
+		}
+
+		/// <summary>
+		/// Drops what is left of earlier replies, then writes sSendData.
+		/// </summary>
+		unsafe private void SendProcess(RS232C* Rs232c)
+		{
+			uint dwWritten = 0;
+
+			Module1.PurgeComm(Rs232c->iComFileHandle, 0x0008);
+			Module1.WriteFile(Rs232c->iComFileHandle, &Rs232c->sSendData[0], (uint) Rs232c->iSendLength, &dwWritten, 0);
+		}
+
+		/// <summary>
+		/// CRC-8 with polynomial 0x07, initial value 0, no reflection and no final XOR
+		/// (CRC-8/SMBUS), bit by bit.
+		/// </summary>
+		unsafe private byte CRC8CalcuProcess(int iLen, byte* inData)
+		{
+			byte crc = 0;
+			for (int iNum = 0; iNum < iLen; iNum++)
+			{
+				crc ^= inData[iNum];
+				for (int iBit = 0; iBit < 8; iBit++)
+				{
+					crc = (byte) ((crc & 0x80) != 0 ? (crc << 1) ^ 0x07 : crc << 1);
+				}
+			}
+			return crc;
+		}
+
+		/// <summary>
+		/// Builds the frame 0x02, CRC8, seq, bCmd, data, 0x03 in sSendData, escaping all but the
+		/// first and last byte.
+		/// </summary>
+		unsafe private void FrameMakeProcess(RS232C* Rs232c, byte seq, byte bCmd, byte* bData, int iLen)
+		{
+			byte* bOrig = stackalloc byte[iLen + 2];
+
+			bOrig[0] = seq;
+			bOrig[1] = bCmd;
+			Module1.memcpy(bOrig + 2, bData, (uint) iLen);
+			Rs232c->sSendData[0] = 0x02;
+			Rs232c->iSendLength = 1 + TransparentOffset(CRC8CalcuProcess(iLen + 2, bOrig), &Rs232c->sSendData[1]);
+			for (int i = 0; i < iLen + 2; i++)
+			{
+				Rs232c->iSendLength += TransparentOffset(bOrig[i], &Rs232c->sSendData[Rs232c->iSendLength]);
+			}
+			Rs232c->sSendData[Rs232c->iSendLength++] = 0x03;
+		}
+
+		/// <summary>
+		/// Sends a new request: a new sequence number, a fresh retry count, and a copy in
+		/// sSendBackup for DownUpLoadRecvWait to resend.
+		/// </summary>
+		unsafe private void RequestSendProcess(RS232C* Rs232c, byte bCmd, byte* bData, int iLen)
+		{
+			GetNewSidProcess(Rs232c);
+			Rs232c->iCommandRetryCnt = 0;
+			FrameMakeProcess(Rs232c, (byte) Rs232c->iPacketSeqNo, bCmd, bData, iLen);
+			Module1.memcpy(&Rs232c->sSendBackup[0], &Rs232c->sSendData[0], (uint) Rs232c->iSendLength);
+			Rs232c->iSendBackupLength = Rs232c->iSendLength;
+			SendProcess(Rs232c);
+		}
+
+		unsafe private void VerAndCrcQueryProcess(RS232C* Rs232c)
+		{
+			RequestSendProcess(Rs232c, CMD_VER, null, 0);
+		}
+
+		unsafe private void AckSendProcessing(RS232C* Rs232c, byte seq)
+		{
+			FrameMakeProcess(Rs232c, seq, 0x61, null, 0);
+			SendProcess(Rs232c);
+		}
+
+		/// <summary>
+		/// The panel's write progress: 'W', blocks written, blocks in all. Each is acknowledged;
+		/// the last is followed by the version query.
+		/// </summary>
+		unsafe private int WCommandRecvProcess(RS232C* Rs232c)
+		{
+			if (Rs232c->iRecvHkDataLength != 7 || Rs232c->sOrigRcvData[3] != 0x57)
+			{
+				return -5;
+			}
+			Module1.CcComMg->iWriteCount = Rs232c->sOrigRcvData[4];
+			Module1.CcComMg->iTotalCount = Rs232c->sOrigRcvData[5];
+			AckSendProcessing(Rs232c, Rs232c->sOrigRcvData[2]);
+			LogDisp(string.Format("Writing {0}/{1}", Module1.CcComMg->iWriteCount, Module1.CcComMg->iTotalCount));
+			if (Module1.CcComMg->iWriteCount >= Module1.CcComMg->iTotalCount)
+			{
+				UpLoadFinProcess(Rs232c);
+			}
+			return 2;
+		}
+
+		unsafe private int DataRecvProcess(RS232C* Rs232c)
+		{
+			return DataBlockRecvProcess(Rs232c, 0x16);		// 22
+		}
+
+		unsafe private int DataEventRecvProcess(RS232C* Rs232c)
+		{
+			return DataBlockRecvProcess(Rs232c, 0x1C);		// 28
+		}
+
+		unsafe private int DataMenteRecvProcess(RS232C* Rs232c)
+		{
+			return DataBlockRecvProcess(Rs232c, 0x20);		// 32
+		}
+
+		/// <summary>
+		/// Writes a 'D' block to the file; a full block asks for the next one in iNextState, a shorter
+		/// one ends the file and the upload.
+		/// </summary>
+		unsafe private int DataBlockRecvProcess(RS232C* Rs232c, int iNextState)
+		{
+			uint dwWritten = 0;
+			int iLen = Rs232c->iRecvHkDataLength - 5;
+
+			if (iLen < 0 || Rs232c->sOrigRcvData[3] != 0x44)
+			{
+				return -5;
+			}
+			Module1.WriteFile(Rs232c->cFileOp.hFile, &Rs232c->sOrigRcvData[4], (uint) iLen, &dwWritten, 0);
+			if (iLen == BLOCK_SIZE)
+			{
+				Rs232c->iSubState = iNextState;
+			}
+			else
+			{
+				Module1.CloseFileIfOpen(&Rs232c->cFileOp);
+				UpLoadFinProcess(Rs232c);
+			}
+			return 2;
+		}
+
+		/// <summary>
+		/// The worker: each job RunJob hands over (bJob) runs on COM&lt;GetPortNo&gt;, opened for it,
+		/// until CcComMg->iAppliInfo is back to 0; the send states are here, the others wait in
+		/// DownUpLoadRecvWait. Ends on bTerminate.
+		/// </summary>
+		unsafe private void ThreadProc()
+		{
+			RS232C rs232c = new RS232C();
+			RS232C* Rs232c = &rs232c;
+			COMMTIMEOUTS ctoTimeOut = new COMMTIMEOUTS();
+			sbyte* chrName = stackalloc sbyte[260];
+			byte* bData = stackalloc byte[BLOCK_SIZE];
+			uint dwSize = 0;
+			int intPortNo = 1;
+			int iJob;
+			bool bDown;
+
+			ctoTimeOut.ReadTotalTimeoutConstant = RECV_TIMEOUT;
+			while (!bTerminate)
+			{
+				if (!bJob)
+				{
+					Module1.Sleep(50);
+					continue;
+				}
+				iJob = Module1.CcComMg->iAppliInfo;
+				bDown = iJob == 2 || iJob == 3;
+				Rs232c->iSubState = 0;
+				Module1.GetPortNo(&intPortNo);
+				Rs232c->iComFileHandle = Module1.CreateFileA(Module1.ConvStrToChr(string.Format("COM{0}", intPortNo), chrName), 0xC0000000u, 0, 0, 3, 0, 0);
+				Module1.SetCommTimeouts(Rs232c->iComFileHandle, &ctoTimeOut);
+				Module1.ConvStrToChr(g_strFile, chrName);
+				while (Module1.CcComMg->iAppliInfo != 0 && !bTerminate)
+				{
+					switch (Rs232c->iSubState)
+					{
+						case 0:
+							bData[0] = (byte) iJob;
+							if ((iJob != 4 && (bDown ? Module1.OpenFileReadWrite(&Rs232c->cFileOp, chrName) : Module1.CreateFileTruncate(&Rs232c->cFileOp, chrName)) == 0) || Rs232c->iComFileHandle == -1)
+							{
+								FileSendAbnormalProcess(Rs232c, -1);
+							}
+							else if (iJob == 4)
+							{
+								VerReadProcess(Rs232c);
+							}
+							else
+							{
+								Rs232c->iFileCrc = 0;
+								RequestSendProcess(Rs232c, bDown ? CMD_DWN_START : CMD_UP_START, bData, 1);
+								Rs232c->iSubState = bDown ? 4 : 0x15;		// 21
+							}
+							break;
+
+						case 5:
+							Module1.GetFileLength(&Rs232c->cFileOp, &dwSize);
+							bData[0] = (byte) (dwSize >> 24);
+							bData[1] = (byte) (dwSize >> 16);
+							bData[2] = (byte) (dwSize >> 8);
+							bData[3] = (byte) dwSize;
+							GetFileNameProcess(bData + 4, (byte*) chrName);
+							RequestSendProcess(Rs232c, CMD_DWN_HEAD, bData, 4 + (int) Module1.strlen((sbyte*) (bData + 4)));
+							Rs232c->iSubState = 6;
+							break;
+
+						case 8:
+							Module1.ReadFile(Rs232c->cFileOp.hFile, bData, BLOCK_SIZE, &dwSize, 0);
+							if (dwSize != 0)
+							{
+								Rs232c->iFileCrc = CRC16CalcuProcess(Rs232c->iFileCrc, (int) dwSize, bData);
+								RequestSendProcess(Rs232c, CMD_DWN_DATA, bData, (int) dwSize);
+								Rs232c->iSubState = 6;
+							}
+							else
+							{
+								Module1.CloseFileIfOpen(&Rs232c->cFileOp);
+								bData[0] = (byte) (Rs232c->iFileCrc >> 8);
+								bData[1] = (byte) Rs232c->iFileCrc;
+								RequestSendProcess(Rs232c, CMD_DWN_END, bData, 2);
+								Rs232c->iSubState = 10;
+							}
+							break;
+
+						case 11:
+							DownLoadFinProc(Rs232c);
+							break;
+
+						case 22:
+						case 28:
+						case 32:
+							RequestSendProcess(Rs232c, CMD_UP_DATA, null, 0);
+							Rs232c->iSubState = Rs232c->iSubState == 22 ? 24 : Rs232c->iSubState + 1;
+							break;
+
+						case 26:
+							RequestSendProcess(Rs232c, CMD_END, null, 0);
+							Rs232c->iSubState = 27;
+							break;
+
+						default:
+							DownUpLoadRecvWait(Rs232c);
+							break;
+					}
+				}
+				if (Rs232c->iComFileHandle != -1)
+				{
+					Module1.CloseHandle(Rs232c->iComFileHandle);
+					Rs232c->iComFileHandle = -1;
+				}
+				Module1.CloseFileIfOpen(&Rs232c->cFileOp);
+				if (Module1.CcComMg->iState != 1 && !bDown && iJob != 4)
+				{
+					Module1.DeleteFileByName(&Rs232c->cFileOp, chrName);
+				}
+				switch (Module1.CcComMg->iState)
+				{
+					case 1: LogDisp("Completed."); break;
+					case 3: LogDisp("Ended by the FACP."); break;
+					case 7: LogDisp("Time-out while writing."); break;
+				}
+				bJob = false;
+			}
 		}
 
 		/// <summary>
@@ -953,6 +1261,8 @@ namespace PCCP
 				return;
 			}
 			Module1.CcComMg = (COM_MG*) pCommon;
+			g_Thread = new System.Threading.Thread(ThreadProc);
+			g_Thread.Start();
 
 			bEdit = true;
 			dt = new System.Data.DataTable();
@@ -971,6 +1281,12 @@ namespace PCCP
 
 		private void FSelFnc_FormClosed(object sender, FormClosedEventArgs e)
 		{
+			// The worker stops before the shared block goes; its log lines still reach the list.
+			bTerminate = true;
+			while (g_Thread != null && !g_Thread.Join(20))
+			{
+				Application.DoEvents();
+			}
 			clsCmn.Close();
 			if (clsCmn != null)
 			{
@@ -1037,6 +1353,7 @@ namespace PCCP
 
 		private void btnEnd_Click(object sender, EventArgs e)
 		{
+			bTerminate = true;
 			Application.Exit();
 		}
 
@@ -1046,6 +1363,105 @@ namespace PCCP
 
 		private void btnDwnAlePrg_Click(object sender, EventArgs e)
 		{
+		}
+
+		/// <summary>
+		/// Without a COM port the panel jobs say so and do nothing.
+		/// </summary>
+		private bool CheckEditMode()
+		{
+			if (Module1.g_bEditMode)
+			{
+				MessageBox.Show("COM port is not available.", "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+			}
+			return Module1.g_bEditMode;
+		}
+
+		private void btnUpCfgDat_Click(object sender, EventArgs e)
+		{
+			if (CheckEditMode() || dlgSave.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			LogDisp(btnUpCfgDat.Text);
+			RunJob(1, dlgSave.FileName);
+		}
+
+		private void btnDwnCfgDat_Click(object sender, EventArgs e)
+		{
+			if (CheckEditMode() || dlgOpen.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			LogDisp(btnDwnCfgDat.Text);
+			RunJob(2, dlgOpen.FileName);
+		}
+
+		/// <summary>
+		/// Asks the program password, reads the panel's version into strCurVer, then downloads
+		/// strDwnPrg.
+		/// </summary>
+		private void btnDwnOpePrg_Click(object sender, EventArgs e)
+		{
+			FDlgPassword frmPassword = null;
+
+			if (CheckEditMode())
+			{
+				return;
+			}
+			frmPassword = new FDlgPassword();
+			if (frmPassword.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			if (!CheckPassword(frmPassword.p_strPassword))
+			{
+				MessageBox.Show("The password is incorrect.", "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return;
+			}
+			if (dlgOpen.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
+			strDwnPrg = dlgOpen.FileName;
+			LogDisp(btnDwnOpePrg.Text);
+			if (RunJob(4, "") != 1)
+			{
+				return;
+			}
+			strCurVer = GetVersionStr();
+			LogDisp("Version: " + strCurVer);
+			if (RunJob(3, strDwnPrg) == 1)
+			{
+				LogDisp("Version: " + GetVersionStr());
+			}
+		}
+
+		unsafe private string GetVersionStr()
+		{
+			return new string((sbyte*) Module1.CcComMg->sVer1, 0, 38).TrimEnd(' ', '\0');
+		}
+
+		/// <summary>
+		/// Runs job iAppliInfo on the worker with strFile, the buttons disabled, pumping messages
+		/// until it ends; returns CcComMg->iState (1 done).
+		/// </summary>
+		unsafe private int RunJob(int iAppliInfo, string strFile)
+		{
+			groupBox1.Enabled = false;
+			btnOption.Enabled = false;
+			g_strFile = strFile;
+			Module1.CcComMg->iState = 0;
+			Module1.CcComMg->iAppliInfo = iAppliInfo;
+			bJob = true;
+			while (bJob)
+			{
+				Application.DoEvents();
+				Module1.Sleep(20);
+			}
+			groupBox1.Enabled = true;
+			btnOption.Enabled = true;
+			return Module1.CcComMg->iState;
 		}
 
 		private void btnUpEvtLog_Click(object sender, EventArgs e)

@@ -6,25 +6,6 @@ using System.Drawing.Printing;
 
 namespace PCCP
 {
-	// issue 3 (panel jobs)
-	unsafe public partial class FSelFnc
-	{
-		private int ReceiveProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
-		private void SendProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
-		private byte CRC8CalcuProcess(int iLen, byte* inData) { throw new NotImplementedException(); }
-		private void VerAndCrcQueryProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
-		private void AckSendProcessing(RS232C* Rs232c, byte seq) { throw new NotImplementedException(); }
-		private int WCommandRecvProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
-		private int DataRecvProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
-		private int DataEventRecvProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
-		private int DataMenteRecvProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
-		private void btnUpCfgDat_Click(object sender, EventArgs e) { }
-		/// <summary>Runs job iAppliInfo on the worker with strFile, the buttons disabled, pumping messages until it ends; returns CcComMg->iState (1 done).</summary>
-		private int RunJob(int iAppliInfo, string strFile) { throw new NotImplementedException(); }
-		private void btnDwnCfgDat_Click(object sender, EventArgs e) { }
-		private void btnDwnOpePrg_Click(object sender, EventArgs e) { }
-	}
-
 	// issue 4 (event log)
 	public partial class FSelFnc
 	{
