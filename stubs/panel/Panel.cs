@@ -8,6 +8,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Text;
 
 static class Panel
@@ -16,11 +17,14 @@ static class Panel
 	static FileStream port, portOut;		// one stream each way: Mono's FileStream writes back what it has read
 	static string dir;
 
+	[DllImport("libc")] static extern int tcflush(int fd, int queue);
+
 	static int Main(string[] args)
 	{
 		port = new FileStream(args[0], FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
 		portOut = new FileStream(args[0], FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
 		dir = args[1];
+		tcflush((int)port.SafeFileHandle.DangerousGetHandle(), 0);		// a panel just started has heard nothing yet
 		var received = new MemoryStream();
 		byte[] last = null, lastReply = null, upload = null;
 		int job = 0, size = 0, upPos = 0;
