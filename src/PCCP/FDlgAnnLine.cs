@@ -404,6 +404,34 @@ namespace PCCP
             Display();
         }
 
+        /// <summary>
+        /// Shows each row's record in its columns: column PROP_x + 1 holds field PROP_x, and the
+        /// last three columns the "drill,presig,disable" flags.
+        /// </summary>
+        private void Display()
+        {
+            int i, j;
+            string[] saText = null;
+            string[] saState = null;
+            ListViewItemEx targetItem = null;
+
+            for(i = 0; i < lstWindow.Items.Count; i++)
+            {
+                targetItem = lstWindow.Items[i] as ListViewItemEx;
+                saText = targetItem[PROP_ITEM].Split('\t');
+                saState = saText[PROP_DRILL].Split(',');
+
+                targetItem.SubItems[PROP_CLASS + 1].Text = Module1.GetStrClass(Module1.ConvStrToInt(saText[PROP_CLASS]), null);
+                targetItem.SubItems[PROP_DEV_MSG + 1].Text = saText[PROP_DEV_MSG].TrimEnd();
+                targetItem.SubItems[PROP_ACT_ZONE + 1].Text = Module1.GetStrActZone(saText[PROP_ACT_ZONE]);
+                targetItem.SubItems[PROP_VRF + 1].Text = (saText[PROP_VRF] == "255") ? "" : saText[PROP_VRF];
+                targetItem.SubItems[PROP_SOAK + 1].Text = saText[PROP_SOAK];
+                targetItem.SubItems[PROP_DELAY + 1].Text = saText[PROP_DELAY];
+                for(j = 0; j < 3; j++)
+                    targetItem.SubItems[PROP_DRILL + 1 + j].Text = (saState[j] == "1") ? "ON" : "";
+            }
+        }
+
         private int GetIndexByWindowNo(int intWindowNo)
         {
             int intIndex = -1;

@@ -225,6 +225,7 @@ namespace PCCP
                     if (((int) this.cmbAuxPower.SelectedValue) != 3)
                     {
                         this.cmbClass.SelectedIndex = -1;
+                        this.cmbClass.SelectedIndex = -1;  // Mono selects row 0 on the first -1 of a bound combo
                         this.cmbClass.Enabled = false;
                         this.DisableParam();
                     }
@@ -343,6 +344,29 @@ namespace PCCP
             this.nudSoak.Value = num2;
             num2 = num;
             this.nudDelay.Value = num2;
+        }
+
+        /// <summary>
+        /// Enables what the chosen class takes (a status class: messages and bypass only) and sets
+        /// the time ranges: a release class (40, 41) soaks for at least one second.
+        /// </summary>
+        private void EnableParam()
+        {
+            int intClass = (int) this.cmbClass.SelectedValue;
+            bool bZone = !Module1.IsStatusClass(intClass);
+            this.txtDevMsg1.Enabled = true;
+            this.txtDevMsg2.Enabled = true;
+            this.chkDisable.Enabled = true;
+            this.nudSoak.Enabled = bZone;
+            this.nudDelay.Enabled = bZone;
+            this.chkDrill.Enabled = bZone;
+            this.chkPreSig.Enabled = bZone;
+            for (int i = 0; i < 14; i++)
+            {
+                this.arr_chkActZone[i].Enabled = bZone;
+            }
+            this.nudSoak.Minimum = (intClass == 40 || intClass == 41) ? 1 : 0;
+            this.nudDelay.Minimum = 0;
         }
 
         private void FDlgAuxSet_Load(object sender, EventArgs e)

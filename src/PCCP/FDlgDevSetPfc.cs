@@ -476,6 +476,27 @@ namespace PCCP
             }
         }
 
+        void EnableParam()
+        {
+            // A status class takes messages, Normal ON and bypass only; the others take all.
+            bool bZone = !Module1.IsStatusClass((int)cmbClass.SelectedValue);
+
+            txtDevMsg1.Enabled = true;
+            txtDevMsg2.Enabled = true;
+            chkNormalOn.Enabled = true;
+            chkDisable.Enabled = true;
+
+            nudSoak.Enabled = bZone;
+            nudDelay.Enabled = bZone;
+            chkDrill.Enabled = bZone;
+            chkPreSig.Enabled = bZone;
+
+            for (int i = 0; i < 14; i++)
+            {
+                arr_chkActZone[i].Enabled = bZone;
+            }
+        }
+
         void AddCmbDevClassBlank()
         {
             int i;

@@ -355,6 +355,84 @@ namespace PCCP
             return intRet;
         }
 
+        // Classes 34 to 56 in this order, as the class combos of the PFC and AUX dialogs list them.
+        static internal string[] g_strDevClassPfc = new string[] { "Bell Circuit", "Horn Circuit", "Strobe Circuit", "Audible Circuit", "Speaker Circuit", "Release End Bell", "Release Circuit", "Release Auddible", "Telephone", "Relay", "Power Shutdown", "HVAC Shutdown", "FAN Shutdown", "Release Form C", "Fire Alarm Status", "Trouble Status", "Supervisory Status", "Disable Status", "System Reset Status", "Silence Status", "Drill Status", "Main Power Fault", "Standby Power Fault" };
+
+        static internal void AddCmbDevClassPfc(ComboBox cmbBox, bool bSelect)
+        {
+            SetCmbTable(cmbBox, Enumerable.Range(34, g_strDevClassPfc.Length).ToArray(), g_strDevClassPfc, bSelect);
+        }
+
+        static internal void AddCmbAuxClass(ComboBox cmbBox, bool bSelect)
+        {
+            AddCmbDevClassPfc(cmbBox, bSelect);
+        }
+
+        // Setting 3 is the one that takes a classification (FDlgAuxSet.btnOK_Click).
+        static internal void AddCmbAuxPower(ComboBox cmbBox, bool bSelect)
+        {
+            SetCmbTable(cmbBox, new int[] { 1, 2, 3 }, new string[] { "Continuous", "Resettable", "Programmable" }, bSelect);
+        }
+
+        // Remote annunciator IDs: 0 none, 1 field, 3 ANN12, 4 ANN24 (FDlgAnnLine's TYPE_*).
+        static internal void AddCmbRalId(ComboBox cmbBox, bool bSelect)
+        {
+            SetCmbTable(cmbBox, new int[] { 0, 1, 3, 4 }, new string[] { "None", "Field", "ANN12", "ANN24" }, bSelect);
+        }
+
+        // Binds a Value/Display table as AddCmbPortNo builds it; bSelect selects the first entry, else none.
+        static internal void SetCmbTable(ComboBox cmbBox, int[] arrValue, string[] arrDisplay, bool bSelect)
+        {
+            DataTable dt = new DataTable();
+            DataRow dr;
+            cmbBox.DataSource = null;
+            cmbBox.Items.Clear();
+            dt.Columns.Add("Value", System.Type.GetType("System.Int32"));
+            dt.Columns.Add("Display", System.Type.GetType("System.String"));
+            for (int i = 0; i < arrValue.Length; i++)
+            {
+                dr = dt.NewRow();
+                dr["Value"] = arrValue[i];
+                dr["Display"] = arrDisplay[i];
+                dt.Rows.Add(dr);
+            }
+            cmbBox.ValueMember = "Value";
+            cmbBox.DisplayMember = "Display";
+            cmbBox.DataSource = dt;
+            cmbBox.SelectedIndex = bSelect ? 0 : -1;
+        }
+
+        // Status classes (Fire Alarm Status to Standby Power Fault) follow the panel's own state:
+        // they take no zones, times, drill or pre-signal.
+        static internal bool IsStatusClass(int intClass)
+        {
+            return intClass >= 48 && intClass <= 56;
+        }
+
+        // The class name as the class combos show it; 201-208 from the blank table, "" for 255.
+        static internal string GetStrClass(int intClass, string[] arr_strBlank)
+        {
+            if (intClass >= 34 && intClass < 34 + g_strDevClassPfc.Length)
+            {
+                return g_strDevClassPfc[intClass - 34];
+            }
+            for (int i = 0; arr_strBlank != null && i < arr_strBlank.Length; i++)
+            {
+                string[] strTxt = arr_strBlank[i].Split('\t');
+                if (strTxt.Length > 2 && ConvStrToInt(strTxt[0]) == intClass)
+                {
+                    return strTxt[2];
+                }
+            }
+            return "";
+        }
+
+        // A comma list of zones (65535 unused) shown as "Z001,Z012".
+        static internal string GetStrActZone(string strZone)
+        {
+            return String.Join(",", strZone.Split(',').Where(z => z != "65535" && z != "").Select(z => String.Format("Z{0:000}", ConvStrToInt(z))));
+        }
+
 
         unsafe static internal sbyte* ConvStrToChr(string strSrc, sbyte* chrData)
         {

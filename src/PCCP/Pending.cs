@@ -51,25 +51,6 @@ namespace PCCP
 		private void btnCfgDatEdt_Click(object sender, EventArgs e) { }
 	}
 
-	// issue 6 (editor dialogs)
-	partial class Module1
-	{
-		static internal void AddCmbDevClassPfc(ComboBox cmbBox, bool b) { }
-		static internal void AddCmbAuxPower(ComboBox cmbBox, bool b) { }
-		static internal void AddCmbAuxClass(ComboBox cmbBox, bool b) { }
-		static internal void AddCmbRalId(ComboBox cmbBox, bool b) { }
-	}
-	public partial class FDlgDevSetPfc { private void EnableParam() { } }
-	public partial class FDlgAuxSet { private void EnableParam() { } }
-	public partial class FDlgAnnLine { private void Display() { } }
-	public class FDlgAnnWin : Form
-	{
-		public int g_intLineNo, g_intWinNo, p_intClass, p_intVrf, p_intSoak, p_intDelay;
-		public string p_strDevMsg1, p_strDevMsg2;
-		public int[] p_intActZone;
-		public bool p_bDrill, p_bPreSig, p_bDisable;
-	}
-
 	// issue 7 (mapping lists)
 	partial class Module1
 	{
