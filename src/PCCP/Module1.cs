@@ -391,9 +391,18 @@ namespace PCCP
         // Classes 34 to 56 in this order, as the class combos of the PFC and AUX dialogs list them.
         static internal string[] g_strDevClassPfc = new string[] { "Bell Circuit", "Horn Circuit", "Strobe Circuit", "Audible Circuit", "Speaker Circuit", "Release End Bell", "Release Circuit", "Release Auddible", "Telephone", "Relay", "Power Shutdown", "HVAC Shutdown", "FAN Shutdown", "Release Form C", "Fire Alarm Status", "Trouble Status", "Supervisory Status", "Disable Status", "System Reset Status", "Silence Status", "Drill Status", "Main Power Fault", "Standby Power Fault" };
 
+        // AUX power settings 1 to 3; 3 is the one that takes a classification (FDlgAuxSet.btnOK_Click).
+        static internal string[] g_strAuxPower = new string[] { "Continuous", "Resettable", "Programmable" };
+
+        // Remote annunciator IDs: 0 none, 1 field, 3 ANN12, 4 ANN24 (FDlgAnnLine's TYPE_*).
+        static internal int[] g_intRalId = new int[] { 0, 1, 3, 4 };
+        static internal string[] g_strRalId = new string[] { "None", "Field", "ANN12", "ANN24" };
+
+        // The combo fillers below leave the first entry selected when bSelect is set, else none.
         static internal void AddCmbDevClassPfc(ComboBox cmbBox, bool bSelect)
         {
-            SetCmbTable(cmbBox, Enumerable.Range(34, g_strDevClassPfc.Length).ToArray(), g_strDevClassPfc, bSelect);
+            AddCmbItems(cmbBox, 34, g_strDevClassPfc);
+            if (!bSelect) cmbBox.SelectedIndex = -1;
         }
 
         static internal void AddCmbAuxClass(ComboBox cmbBox, bool bSelect)
@@ -401,38 +410,20 @@ namespace PCCP
             AddCmbDevClassPfc(cmbBox, bSelect);
         }
 
-        // Setting 3 is the one that takes a classification (FDlgAuxSet.btnOK_Click).
         static internal void AddCmbAuxPower(ComboBox cmbBox, bool bSelect)
         {
-            SetCmbTable(cmbBox, new int[] { 1, 2, 3 }, new string[] { "Continuous", "Resettable", "Programmable" }, bSelect);
+            AddCmbItems(cmbBox, 1, g_strAuxPower);
+            if (!bSelect) cmbBox.SelectedIndex = -1;
         }
 
-        // Remote annunciator IDs: 0 none, 1 field, 3 ANN12, 4 ANN24 (FDlgAnnLine's TYPE_*).
         static internal void AddCmbRalId(ComboBox cmbBox, bool bSelect)
         {
-            SetCmbTable(cmbBox, new int[] { 0, 1, 3, 4 }, new string[] { "None", "Field", "ANN12", "ANN24" }, bSelect);
-        }
-
-        // Binds a Value/Display table as AddCmbPortNo builds it; bSelect selects the first entry, else none.
-        static internal void SetCmbTable(ComboBox cmbBox, int[] arrValue, string[] arrDisplay, bool bSelect)
-        {
-            DataTable dt = new DataTable();
-            DataRow dr;
-            cmbBox.DataSource = null;
-            cmbBox.Items.Clear();
-            dt.Columns.Add("Value", System.Type.GetType("System.Int32"));
-            dt.Columns.Add("Display", System.Type.GetType("System.String"));
-            for (int i = 0; i < arrValue.Length; i++)
+            AddCmbItems(cmbBox, 0, g_strRalId[0]);
+            for (int i = 1; i < g_intRalId.Length; i++)
             {
-                dr = dt.NewRow();
-                dr["Value"] = arrValue[i];
-                dr["Display"] = arrDisplay[i];
-                dt.Rows.Add(dr);
+                ((DataTable)cmbBox.DataSource).Rows.Add(g_intRalId[i], g_strRalId[i]);
             }
-            cmbBox.ValueMember = "Value";
-            cmbBox.DisplayMember = "Display";
-            cmbBox.DataSource = dt;
-            cmbBox.SelectedIndex = bSelect ? 0 : -1;
+            if (!bSelect) cmbBox.SelectedIndex = -1;
         }
 
         // Status classes (Fire Alarm Status to Standby Power Fault) follow the panel's own state:
