@@ -187,5 +187,99 @@ namespace PCCP.Tests
 				Assert.Equal("", lst.Items[0].SubItems[1].Text);	// no class (255) until one is set
 			}
 		}
+
+		static string[] Row(ListView l, int i)
+		{
+			return l.Items[i].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(x => x.Text).Concat(((ListViewItemEx)l.Items[i]).TextItemArray).ToArray();
+		}
+
+		[Fact]
+		public void EditorRowsTakeTheDialogsValuesThroughSaveAndReopen()
+		{
+			string file = System.IO.Path.GetTempFileName();
+			string[][] rows;
+			int[] seen = null;
+			using (var f = new FCfgDatEdt())
+			{
+				f.Show();
+				var s = f.ctrlSystem;
+				var pfc = f.pfcListControl.lstPfc;
+				s.cmbOutputStyle.SelectedValue = 4;
+				s.ctrlBlank1.chkBlank.Checked = true;
+				s.ctrlBlank1.txtName.Text = "Foam";
+				s.ctrlBlank1.cmbType.SelectedValue = 6;
+				((ListViewItemEx)pfc.Items[0])[1] = "40";	// a suppression output elsewhere
+				Ui.Get<TabControl>(f, "tabEdit").SelectedIndex = 2;
+				pfc.Items[5].Selected = true;
+				Ui.Run(() => Ui.Call(f, "lstPfc_ItemActivate", null, null), w =>
+				{
+					var d = (FDlgDevSetPfc)w;
+					seen = new[] { d.g_intAddress, d.g_intSuppCnt, Module1.g_intOutput };
+					d.p_intClass = 201;
+					d.p_strDevMsg1 = "VALVE";
+					d.p_intActZone = Zones(14, 4, 8);
+					d.p_intDelay = 30;
+					d.p_bNormal = d.p_bDisable = true;
+					return DialogResult.OK;
+				});
+				Assert.Equal(new[] { 6, 1, 4 }, seen);
+				var pfcRow = new[] { "Dry2", "Foam", "VALVE", "Z004,Z008", "0", "30", "ON", "", "", "ON",
+					"6", "201", "VALVE".PadRight(40), String.Join(",", Zones(14, 4, 8)), "0", "30", "1", "0", "0", "1" };
+				Assert.Equal(pfcRow, Row(pfc, 5));
+				Ui.Run(() => Ui.Call(f, "lstPfc_ItemActivate", null, null), w => { ((FDlgDevSetPfc)w).p_intClass = 34; return DialogResult.Cancel; });
+				Assert.Equal(pfcRow, Row(pfc, 5));
+
+				Ui.Get<TabControl>(f, "tabEdit").SelectedIndex = 0;
+				s.tabMain.SelectedTab = s.tabPageAux;
+				s.lstAux.Items[0].Selected = true;
+				Ui.Run(() => Ui.Call(f, "lstAux_ItemActivate", null, null), w =>
+				{
+					var d = (FDlgAuxSet)w;
+					d.p_intAuxPower = 3;
+					d.p_intAuxClass = 44;
+					d.p_strDevMsg2 = "FLOOR 3";
+					d.p_intActZone = Zones(14, 999);
+					d.p_intSoak = 2;
+					d.p_bPreSig = true;
+					return DialogResult.OK;
+				});
+				Assert.Equal(new[] { "Programmable", "Power Shutdown", new string(' ', 20) + "FLOOR 3", "Z999", "2", "0", "", "ON", "" }, Row(s.lstAux, 0).Take(9));
+
+				s.nudUnit.Value = 2;
+				s.tabMain.SelectedTab = s.tabPageAnn;
+				s.lstAnnunciator.Items[1].Selected = true;
+				Ui.Run(() => Ui.Call(f, "lstAnnunciator_ItemActivate", null, null), w =>
+				{
+					var a = (FDlgAnnLine)w;
+					a.p_intId = 3;
+					a[1] = a[1].Replace("255\t", "48\t");
+					a[2] = "50\tGAS\t7\t255\t1\t2\t0,1,0";
+					return DialogResult.OK;
+				});
+				Assert.Equal(new[] { "Unit2", "ANN12", "3" }, Row(s.lstAnnunciator, 1).Take(3));
+				Assert.StartsWith("48\t\t65535,", ((ListViewItemEx)s.lstAnnunciator.Items[1])[1]);
+				Assert.Equal("50\tGAS\t7\t255\t1\t2\t0,1,0", ((ListViewItemEx)s.lstAnnunciator.Items[1])[2]);
+				Assert.True((bool)Ui.Call(f, "SaveFile", file));
+				rows = new[] { Row(pfc, 5), Row(s.lstAux, 0), Row(s.lstAnnunciator, 1) };
+			}
+			using (var f = new FCfgDatEdt())
+			{
+				f.Show();
+				Assert.True((bool)Ui.Call(f, "LoadFile", file));
+				var s = f.ctrlSystem;
+				Assert.Equal(rows, new[] { Row(f.pfcListControl.lstPfc, 5), Row(s.lstAux, 0), Row(s.lstAnnunciator, 1) });
+				// the reopened line shows its ID and windows
+				s.tabMain.SelectedTab = s.tabPageAnn;
+				s.lstAnnunciator.Items[1].Selected = true;
+				string[] win = null;
+				Ui.Run(() => Ui.Call(f, "lstAnnunciator_ItemActivate", null, null), w =>
+				{
+					win = Row(Ui.Get<ListView>(w, "lstWindow"), 1).Take(10).ToArray();
+					return DialogResult.Cancel;
+				});
+				Assert.Equal(new[] { "2", "Supervisory Status", "GAS", "Z007", "", "1", "2", "", "ON", "" }, win);
+			}
+			System.IO.File.Delete(file);
+		}
 	}
 }

@@ -216,6 +216,8 @@ namespace PCCP
 			// 
 			this.ctrlSystem.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.ctrlSystem.Name = "ctrlSystem";
+			this.ctrlSystem.lstAux.ItemActivate += new System.EventHandler(this.lstAux_ItemActivate);
+			this.ctrlSystem.lstAnnunciator.ItemActivate += new System.EventHandler(this.lstAnnunciator_ItemActivate);
 			// 
 			// ctrlLoop
 			// 
@@ -228,6 +230,7 @@ namespace PCCP
 			this.pfcListControl.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.pfcListControl.Name = "pfcListControl";
 			this.pfcListControl.lstPfc.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.lstList_ColumnClick);
+			this.pfcListControl.lstPfc.ItemActivate += new System.EventHandler(this.lstPfc_ItemActivate);
 			// 
 			// dlgOpen, dlgSave
 			// 
@@ -664,6 +667,127 @@ namespace PCCP
 			}
 			lstList.ListViewItemSorter = cmpList;
 			lstList.Sort();
+		}
+
+		/// <summary>
+		/// Writes a PFC or AUX row's TextItems and shows them: [1] class, [2] message, [3] zones,
+		/// [4] soak, [5] delay, then the flags ("1" on) in the columns of the same number.
+		/// </summary>
+		private static void SetRow(ListViewItemEx objLi, string[] arr_strText, string[] arr_strBlank)
+		{
+			objLi.TextItemArray = arr_strText;
+			objLi.SubItems[1].Text = Module1.GetStrClass(Module1.ConvStrToInt(arr_strText[1]), arr_strBlank);
+			objLi.SubItems[2].Text = arr_strText[2].TrimEnd();
+			objLi.SubItems[3].Text = Module1.GetStrActZone(arr_strText[3]);
+			objLi.SubItems[4].Text = arr_strText[4];
+			objLi.SubItems[5].Text = arr_strText[5];
+			for (int i = 6; i < arr_strText.Length; i++)
+			{
+				objLi.SubItems[i].Text = arr_strText[i] == "1" ? "ON" : "";
+			}
+		}
+
+		/// <summary>
+		/// Double-click or Enter on a PFC row edits it in FDlgDevSetPfc. The suppression outputs of
+		/// the other rows (classes 40, 41 and blanks of type 6) count against the output style's limit.
+		/// </summary>
+		private void lstPfc_ItemActivate(object sender, EventArgs e)
+		{
+			ListViewItemEx objLi = pfcListControl.lstPfc.SelectedItems[0] as ListViewItemEx;
+			string[] arr_strBlank = GetBlankTable();
+			FDlgDevSetPfc frmPfc = new FDlgDevSetPfc(arr_strBlank);
+			int intClass;
+
+			frmPfc.g_intAddress = Module1.ConvStrToInt(objLi[0]);
+			foreach (ListViewItemEx objLiPfc in pfcListControl.lstPfc.Items)
+			{
+				intClass = Module1.ConvStrToInt(objLiPfc[1]);
+				if (objLiPfc != objLi && (intClass == 40 || intClass == 41 || (intClass > 200 && Module1.GetBlankIndex(arr_strBlank, intClass) == 5)))
+				{
+					frmPfc.g_intSuppCnt++;
+				}
+			}
+			Module1.g_intOutput = (int)ctrlSystem.cmbOutputStyle.SelectedValue;
+			intClass = Module1.ConvStrToInt(objLi[1]);
+			frmPfc.p_intClass = intClass == 255 ? -1 : intClass;
+			frmPfc.p_strDevMsg1 = objLi[2].PadRight(20).Substring(0, 20);
+			frmPfc.p_strDevMsg2 = objLi[2].PadRight(20).Substring(20);
+			frmPfc.p_intActZone = Array.ConvertAll(objLi[3].Split(','), Module1.ConvStrToInt);
+			frmPfc.p_intSoak = Module1.ConvStrToInt(objLi[4]);
+			frmPfc.p_intDelay = Module1.ConvStrToInt(objLi[5]);
+			frmPfc.p_bNormal = objLi[6] == "1";
+			frmPfc.p_bDrill = objLi[7] == "1";
+			frmPfc.PreSignal = objLi[8] == "1";
+			frmPfc.p_bDisable = objLi[9] == "1";
+			if (frmPfc.ShowDialog() == DialogResult.OK)
+			{
+				SetRow(objLi, new string[] { objLi[0], frmPfc.p_intClass.ToString(), frmPfc.p_strDevMsg1 + frmPfc.p_strDevMsg2,
+					String.Join(",", frmPfc.p_intActZone), frmPfc.p_intSoak.ToString(), frmPfc.p_intDelay.ToString(),
+					frmPfc.p_bNormal ? "1" : "0", frmPfc.p_bDrill ? "1" : "0", frmPfc.PreSignal ? "1" : "0", frmPfc.p_bDisable ? "1" : "0" }, arr_strBlank);
+			}
+			frmPfc.Dispose();
+		}
+
+		/// <summary>
+		/// Double-click or Enter on the AUX row edits it in FDlgAuxSet; the Setting column shows the
+		/// power setting.
+		/// </summary>
+		private void lstAux_ItemActivate(object sender, EventArgs e)
+		{
+			ListViewItemEx objLi = ctrlSystem.lstAux.SelectedItems[0] as ListViewItemEx;
+			string[] arr_strBlank = GetBlankTable();
+			FDlgAuxSet frmAux = new FDlgAuxSet(arr_strBlank);
+			int intPower = Module1.ConvStrToInt(objLi[0]);
+
+			frmAux.p_intAuxPower = intPower == 0 ? -1 : intPower;
+			frmAux.p_intAuxClass = Module1.ConvStrToInt(objLi[1]);
+			frmAux.p_strDevMsg1 = objLi[2].PadRight(20).Substring(0, 20);
+			frmAux.p_strDevMsg2 = objLi[2].PadRight(20).Substring(20);
+			frmAux.p_intActZone = Array.ConvertAll(objLi[3].Split(','), Module1.ConvStrToInt);
+			frmAux.p_intSoak = Module1.ConvStrToInt(objLi[4]);
+			frmAux.p_intDelay = Module1.ConvStrToInt(objLi[5]);
+			frmAux.p_bDrill = objLi[6] == "1";
+			frmAux.p_bPreSig = objLi[7] == "1";
+			frmAux.p_bDisable = objLi[8] == "1";
+			if (frmAux.ShowDialog() == DialogResult.OK)
+			{
+				SetRow(objLi, new string[] { frmAux.p_intAuxPower.ToString(), frmAux.p_intAuxClass.ToString(), frmAux.p_strDevMsg1 + frmAux.p_strDevMsg2,
+					String.Join(",", frmAux.p_intActZone), frmAux.p_intSoak.ToString(), frmAux.p_intDelay.ToString(),
+					frmAux.p_bDrill ? "1" : "0", frmAux.p_bPreSig ? "1" : "0", frmAux.p_bDisable ? "1" : "0" }, arr_strBlank);
+				objLi.SubItems[0].Text = Module1.g_strAuxPower[frmAux.p_intAuxPower - 1];
+			}
+			frmAux.Dispose();
+		}
+
+		/// <summary>
+		/// Double-click or Enter on an annunciator row edits its line in FDlgAnnLine: the ID first
+		/// (choosing it resets the windows), then the records of the windows set so far.
+		/// </summary>
+		private void lstAnnunciator_ItemActivate(object sender, EventArgs e)
+		{
+			ListViewItemEx objLi = ctrlSystem.lstAnnunciator.SelectedItems[0] as ListViewItemEx;
+			FDlgAnnLine frmAnn = new FDlgAnnLine();
+			int i;
+
+			frmAnn.g_intLineNo = objLi.Index + 1;
+			frmAnn.p_intId = Module1.ConvStrToInt(objLi[0]);
+			for (i = 1; i <= 14; i++)
+			{
+				if (objLi[i] != "")
+				{
+					frmAnn[i] = objLi[i];
+				}
+			}
+			if (frmAnn.ShowDialog() == DialogResult.OK)
+			{
+				objLi[0] = frmAnn.p_intId.ToString();
+				for (i = 1; i <= 14; i++)
+				{
+					objLi[i] = frmAnn[i];
+				}
+				objLi.SubItems[1].Text = Module1.g_strRalId[Array.IndexOf(Module1.g_intRalId, frmAnn.p_intId)];
+			}
+			frmAnn.Dispose();
 		}
 	}
 }
