@@ -172,7 +172,6 @@ namespace PCCP
             this.nudVrf.Name = "nudVrf";
             this.nudVrf.Size = new System.Drawing.Size(74, 19);
             this.nudVrf.TabIndex = 2;
-            this.nudVrf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // nudSoak
             // 
@@ -180,7 +179,6 @@ namespace PCCP
             this.nudSoak.Name = "nudSoak";
             this.nudSoak.Size = new System.Drawing.Size(74, 19);
             this.nudSoak.TabIndex = 3;
-            this.nudSoak.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // nudDelay
             // 
@@ -188,7 +186,6 @@ namespace PCCP
             this.nudDelay.Name = "nudDelay";
             this.nudDelay.Size = new System.Drawing.Size(74, 19);
             this.nudDelay.TabIndex = 4;
-            this.nudDelay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // chkDrill
             // 
