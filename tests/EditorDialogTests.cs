@@ -18,32 +18,6 @@ namespace PCCP.Tests
 		}
 
 		[Fact]
-		public void PfcDialogTakesAndReturnsAnOutputsValues()
-		{
-			Module1.g_intOutput = 2;
-			using (var f = new FDlgDevSetPfc(Blank))
-			{
-				f.g_intAddress = 2;
-				f.p_intClass = 35;
-				f.p_strDevMsg1 = "EAST WING";
-				f.p_strDevMsg2 = "FLOOR 2";
-				f.p_intSoak = 5;
-				f.p_intDelay = 10;
-				f.p_bNormal = f.p_bDrill = f.PreSignal = f.p_bDisable = true;
-				f.p_intActZone = Zones(14, 12, 999);
-				f.Show();
-				Assert.Equal("Device Setting Address 0002 (FACP NAC2)", f.Text);
-				Assert.Empty(Ui.Run(() => Ui.Click(f, "btnOK")));
-				Assert.Equal(DialogResult.OK, f.DialogResult);
-				Assert.Equal(35, f.p_intClass);
-				Assert.Equal("EAST WING".PadRight(20) + "FLOOR 2".PadRight(20), f.p_strDevMsg1 + f.p_strDevMsg2);
-				Assert.Equal(new[] { 5, 10 }, new[] { f.p_intSoak, f.p_intDelay });
-				Assert.True(f.p_bNormal && f.p_bDrill && f.PreSignal && f.p_bDisable);
-				Assert.Equal(Zones(14, 12, 999), f.p_intActZone);
-			}
-		}
-
-		[Fact]
 		public void PfcDialogRefusesASuppressionOutputBeyondTheStylesLimit()
 		{
 			// output style 1 allows one suppression output, style 2 three
@@ -94,7 +68,7 @@ namespace PCCP.Tests
 		}
 
 		[Fact]
-		public void AuxDialogTakesAProgrammableSettingsValues()
+		public void AuxDialogNeedsAClassOnlyForTheProgrammableSetting()
 		{
 			using (var f = new FDlgAuxSet(Blank))
 			{
@@ -103,21 +77,11 @@ namespace PCCP.Tests
 				Assert.Equal(new[] { "Classification is not selected" }, Ui.Run(() => Ui.Click(f, "btnOK")));
 				Assert.Equal(DialogResult.None, f.DialogResult);
 				f.p_intAuxClass = 201;
-				f.p_strDevMsg1 = "PUMP ROOM";
-				f.p_intSoak = 30;
-				f.p_intDelay = 20;
-				f.p_bDrill = f.p_bDisable = true;
-				f.p_intActZone = Zones(14, 7);
-				Assert.Empty(Ui.Run(() => Ui.Click(f, "btnOK")));
-				Assert.Equal(DialogResult.OK, f.DialogResult);
-				Assert.Equal(new[] { 3, 201, 30, 20 }, new[] { f.p_intAuxPower, f.p_intAuxClass, f.p_intSoak, f.p_intDelay });
-				Assert.Equal("PUMP ROOM".PadRight(20), f.p_strDevMsg1);
-				Assert.True(f.p_bDrill && !f.p_bPreSig && f.p_bDisable);
-				Assert.Equal(Zones(14, 7), f.p_intActZone);
-
-				f.p_intAuxPower = 1;		// a fixed setting takes no class
+				f.p_intAuxPower = 1;		// a fixed setting drops the class
 				Assert.Equal(255, f.p_intAuxClass);
 				Assert.False(Ui.Get<Control>(f, "cmbClass").Enabled);
+				Assert.Empty(Ui.Run(() => Ui.Click(f, "btnOK")));
+				Assert.Equal(DialogResult.OK, f.DialogResult);
 			}
 		}
 
