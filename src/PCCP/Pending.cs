@@ -6,50 +6,6 @@ using System.Drawing.Printing;
 
 namespace PCCP
 {
-	// issue 3 (panel jobs)
-	unsafe public partial class FSelFnc
-	{
-		private int ReceiveProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
-		private void SendProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
-		private byte CRC8CalcuProcess(int iLen, byte* inData) { throw new NotImplementedException(); }
-		private void VerAndCrcQueryProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
-		private void AckSendProcessing(RS232C* Rs232c, byte seq) { throw new NotImplementedException(); }
-		private int WCommandRecvProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
-		private int DataRecvProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
-		private int DataEventRecvProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
-		private int DataMenteRecvProcess(RS232C* Rs232c) { throw new NotImplementedException(); }
-		private void btnUpCfgDat_Click(object sender, EventArgs e) { }
-		/// <summary>Runs job iAppliInfo on the worker with strFile, the buttons disabled, pumping messages until it ends; returns CcComMg->iState (1 done).</summary>
-		private int RunJob(int iAppliInfo, string strFile) { throw new NotImplementedException(); }
-		private void btnDwnCfgDat_Click(object sender, EventArgs e) { }
-		private void btnDwnOpePrg_Click(object sender, EventArgs e) { }
-	}
-
-	// issue 5 (config editor)
-	public partial class FSelFnc
-	{
-		private void btnCfgDatEdt_Click(object sender, EventArgs e) { }
-	}
-
-	// issue 6 (editor dialogs)
-	partial class Module1
-	{
-		static internal void AddCmbDevClassPfc(ComboBox cmbBox, bool b) { }
-		static internal void AddCmbAuxPower(ComboBox cmbBox, bool b) { }
-		static internal void AddCmbAuxClass(ComboBox cmbBox, bool b) { }
-		static internal void AddCmbRalId(ComboBox cmbBox, bool b) { }
-	}
-	public partial class FDlgDevSetPfc { private void EnableParam() { } }
-	public partial class FDlgAuxSet { private void EnableParam() { } }
-	public partial class FDlgAnnLine { private void Display() { } }
-	public class FDlgAnnWin : Form
-	{
-		public int g_intLineNo, g_intWinNo, p_intClass, p_intVrf, p_intSoak, p_intDelay;
-		public string p_strDevMsg1, p_strDevMsg2;
-		public int[] p_intActZone;
-		public bool p_bDrill, p_bPreSig, p_bDisable;
-	}
-
 	// issue 7 (mapping lists)
 	partial class Module1
 	{
