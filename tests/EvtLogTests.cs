@@ -34,7 +34,7 @@ namespace PCCP.Tests
 			return file;
 		}
 
-		static string[] Rows(FEvtLog f)
+		internal static string[] Rows(FEvtLog f)
 		{
 			return Ui.Get<ListView>(f, "lstEvent").Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text).ToArray();
 		}
@@ -47,7 +47,7 @@ namespace PCCP.Tests
 			return f;
 		}
 
-		static readonly byte[][] Kinds =
+		internal static readonly byte[][] Kinds =
 		{
 			Rec(0, 0, 0x101, "20231130080000", "Fire"),
 			Rec(0, 1, 0x002, "20231231235959", "Verify"),
@@ -186,6 +186,45 @@ namespace PCCP.Tests
 				Assert.Equal(2, pages);
 				Ui.Run(() => f.Close(), d => DialogResult.No);
 			}
+		}
+	}
+
+	public class EvtLogUploadTests : IClassFixture<PanelLine>
+	{
+		public EvtLogUploadTests(PanelLine line)
+		{
+			File.WriteAllBytes(Path.Combine(line.Mem, "event.log"), EvtLogTests.Kinds.SelectMany(r => r).ToArray());
+			Module1.g_bLogon = true;
+			Module1.g_bEditMode = false;
+		}
+
+		[Fact]
+		public void EventLogListUploadsTheLogAndSavesItOnClosing()
+		{
+			string saved = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".log");
+			FEvtLog log = null;
+			string[] rows = null;
+			using (var s = new FSelFnc())
+			{
+				s.Show();
+				int n = 0;
+				Func<Form, DialogResult> save = null;
+				var msgs = Ui.Run(() => Ui.Click(s, "btnEvtLogLst"), d =>
+				{
+					if (!(d is FEvtLog))
+						return ++n <= 2 ? DialogResult.Yes : save(d);		// upload, then save on closing
+					log = (FEvtLog)d;
+					rows = EvtLogTests.Rows(log);
+					save = PanelTests.FileAnswer(Ui.Get<SaveFileDialog>(log, "dlgSave"), saved);
+					d.BeginInvoke(new Action(d.Close));		// closed outside this tick, which would keep its prompt from being answered
+					return DialogResult.None;
+				});
+				Assert.Equal(new[] { "Upload the event log from the FACP?", "The event log has been changed.\nWould you like to save the changes?" }, msgs);
+				log.Dispose();
+				s.Close();
+			}
+			Assert.Equal(new[] { "Fire", "Verify", "Trouble", "Src40", "Other" }, rows);
+			Assert.Equal(14 + EvtLogTests.Kinds.Sum(r => r.Length), new FileInfo(saved).Length);		// the times, then the records as sent
 		}
 	}
 }

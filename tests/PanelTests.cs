@@ -93,7 +93,7 @@ namespace PCCP.Tests
 		}
 
 		/// <summary>Types the name into the file dialog and presses its Open or Save button; other dialogs go to other.</summary>
-		static Func<Form, DialogResult> FileAnswer(FileDialog dlg, string name, Func<Form, DialogResult> other = null)
+		internal static Func<Form, DialogResult> FileAnswer(FileDialog dlg, string name, Func<Form, DialogResult> other = null)
 		{
 			return form =>
 			{
