@@ -157,6 +157,7 @@ namespace PCCP.Tests
 				Assert.IsType<FCfgDatEdt>(opened);
 				Assert.True(held);
 				Assert.False(Ui.Get<bool>(m, "bEdit"));
+				m.Close();
 			}
 		}
 
