@@ -500,6 +500,117 @@ namespace PCCP
 			return intRes;
 		}
 		//
+		// <summary>ゾーン毎の一覧を表示（デバイスのあるゾーンのみ）</summary>
+		private void DispListZone()
+		{
+			string[]    arr_Alm = null;
+			//
+			this.lstInf.Items.Clear();
+			//
+			for (int i = 0; i <= 999; i++)
+			{
+				arr_Alm = null;
+				GetZoneList(ref arr_Alm, i);
+				//
+				if (arr_Alm != null)
+				{
+					this.lstInf.Items.Add(string.Format("Z{0:000}", i));
+					this.lstInf.Items.AddRange(arr_Alm);
+				}
+			}
+		}
+		//
+		// <summary>アドレス毎の一覧を表示（ループ、PFC 1～7、AUX は D0008）</summary>
+		private void DispListAddress()
+		{
+			DataView dvL = this.g_dtLoop.Copy().DefaultView;
+			ListViewItemEx  objLi = null;
+			//
+			this.lstInf.Items.Clear();
+			//
+			dvL.Sort = "Address ASC";
+			for (int i = 0; i < dvL.Count; i++)
+			{
+				// 4 = プリアラームゾーン、5 = ゾーン一覧
+				AddListAddress(Module1.ConvStrToInt(dvL[i][0].ToString()), Module1.ConvStrToInt(dvL[i][1].ToString()),
+					Module1.ConvStrToInt(dvL[i][2].ToString()), dvL[i][4].ToString() + "," + dvL[i][5].ToString(), "Alarm");
+			}
+			//
+			for (int i = 1; i <= 7; i++)
+			{
+				int intRow = GetIndexByAddressPfc(i);
+				//
+				if (intRow != -1)
+				{
+					objLi = this.g_lstPfc.Items[intRow] as ListViewItemEx;
+					AddListAddress(i, 0, Module1.ConvStrToInt(objLi[1]), objLi[3], "");
+				}
+			}
+			//
+			objLi = this.g_lstAux.Items[0] as ListViewItemEx;
+			AddListAddress(8, 0, Module1.ConvStrToInt(objLi[1]), objLi[3], "");
+		}
+		//
+		// <summary>アドレスの行とそのゾーンの行を追加（クラス255は未使用）</summary>
+		private void AddListAddress(int intAddr, int intId, int intClass, string strZone, string strDef)
+		{
+			string  strName;
+			int     intZoneNo;
+			//
+			if (intClass == 255)
+			{
+				return;
+			}
+			//
+			if (intClass > 200 && intClass <= 208)
+			{
+				strName = GetBlank(intClass);
+			}
+			else
+			{
+				strName = new string(Module1.GetStrDevClassAll(intClass));
+			}
+			this.lstInf.Items.Add(string.Format("D{0:0000} {1} {2}", intAddr, strName, GetStrKind(intId, intClass, strDef)).TrimEnd());
+			//
+			foreach (string strWk in strZone.Split(','))
+			{
+				intZoneNo = Module1.ConvStrToInt(strWk);
+				//
+				if (intZoneNo != 65535)
+				{
+					this.lstInf.Items.Add(string.Format("   Z{0:000}", intZoneNo));
+				}
+			}
+		}
+		//
+		// <summary>一覧をテキストで保存</summary>
+		// <param name="strName">ファイル名</param>
+		// <returns>true=成功</returns>
+		private bool SaveFile(string strName)
+		{
+			System.IO.StreamWriter sw = null;
+			//
+			try
+			{
+				sw = new System.IO.StreamWriter(strName, false);
+				//
+				for (int i = 0; i < this.lstInf.Items.Count; i++)
+				{
+					sw.WriteLine(this.lstInf.Items[i].ToString());
+				}
+			}
+			catch (Exception)
+			{
+				return false;
+			}
+			finally
+			{
+				if (sw != null) sw.Close();
+			}
+			//
+			return true;
+		}
+		//
 		private void ConfigMappingDialog_Load(object sender, System.EventArgs e)
 		{
 			// g_intType must be set before Show. 0 selects the zone view and any other value

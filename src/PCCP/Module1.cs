@@ -808,6 +808,40 @@ namespace PCCP
             return intRet;
         }
 
+        // Output classes 34 to 56 in the order of the class combos' designer items (34 the NAC
+        // default, 40 and 41 the releases that count as suppression).
+        static internal string[] arr_strDevClass = new string[] { "Bell Circuit", "Horn Circuit", "Strobe Circuit", "Audible Circuit", "Speaker Circuit", "Release End Bell", "Release Circuit", "Release Auddible", "Telephone", "Relay", "Power Shutdown", "HVAC Shutdown", "FAN Shutdown", "Release Form C", "Fire Alarm Status", "Trouble Status", "Supervisory Status", "Disable Status", "System Reset Status", "Silence Status", "Drill Status", "Main Power Fault", "Standby Power Fault" };
+
+        static internal int GetClassType(int intClass)
+        {
+            int intRet;
+            switch (intClass)
+            {
+                case 50:
+                    intRet = 1;
+                    break;
+                case 49:
+                case 55:
+                case 56:
+                    intRet = 2;
+                    break;
+                default:
+                    intRet = 0;
+                    break;
+            }
+            return intRet;
+        }
+
+        static internal char[] GetStrDevClassAll(int intClass)
+        {
+            string strRet = "unknown";
+            if (intClass >= 34 && intClass < 34 + arr_strDevClass.Length)
+            {
+                strRet = arr_strDevClass[intClass - 34];
+            }
+            return strRet.ToCharArray();
+        }
+
 
 
         [STAThread()]

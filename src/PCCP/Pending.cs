@@ -69,17 +69,4 @@ namespace PCCP
 		public int[] p_intActZone;
 		public bool p_bDrill, p_bPreSig, p_bDisable;
 	}
-
-	// issue 7 (mapping lists)
-	partial class Module1
-	{
-		static internal int GetClassType(int intClass) { throw new NotImplementedException(); }
-		static internal char[] GetStrDevClassAll(int intClass) { throw new NotImplementedException(); }
-	}
-	public partial class ConfigMappingDialog
-	{
-		private void DispListZone() { }
-		private void DispListAddress() { }
-		private bool SaveFile(string strName) { return false; }
-	}
 }
