@@ -504,13 +504,32 @@ namespace PCCP
 		private void DispListZone()
 		{
 			string[]    arr_Alm = null;
+			// 使われているゾーン（GetZoneList はその分だけ呼ぶ）
+			string  strZone = "";
+			bool[]  arr_bZone = new bool[1000];
 			//
+			foreach (DataRow dr in this.g_dtLoop.Rows)
+			{
+				strZone += "," + dr[4].ToString() + "," + dr[5].ToString();
+			}
+			foreach (ListViewItemEx objLi in this.g_lstPfc.Items)
+			{
+				strZone += "," + objLi[3];
+			}
+			strZone += "," + (this.g_lstAux.Items[0] as ListViewItemEx)[3];
+			foreach (string strWk in strZone.Split(','))
+			{
+				int intZoneNo = Module1.ConvStrToInt(strWk);
+				if (intZoneNo >= 0 && intZoneNo <= 999) arr_bZone[intZoneNo] = true;
+			}
+			//
+			this.lstInf.BeginUpdate();
 			this.lstInf.Items.Clear();
 			//
 			for (int i = 0; i <= 999; i++)
 			{
 				arr_Alm = null;
-				GetZoneList(ref arr_Alm, i);
+				if (arr_bZone[i]) GetZoneList(ref arr_Alm, i);
 				//
 				if (arr_Alm != null)
 				{
@@ -518,6 +537,7 @@ namespace PCCP
 					this.lstInf.Items.AddRange(arr_Alm);
 				}
 			}
+			this.lstInf.EndUpdate();
 		}
 		//
 		// <summary>アドレス毎の一覧を表示（ループ、PFC 1～7、AUX は D0008）</summary>
@@ -526,6 +546,7 @@ namespace PCCP
 			DataView dvL = this.g_dtLoop.Copy().DefaultView;
 			ListViewItemEx  objLi = null;
 			//
+			this.lstInf.BeginUpdate();
 			this.lstInf.Items.Clear();
 			//
 			dvL.Sort = "Address ASC";
@@ -549,6 +570,7 @@ namespace PCCP
 			//
 			objLi = this.g_lstAux.Items[0] as ListViewItemEx;
 			AddListAddress(8, 0, Module1.ConvStrToInt(objLi[1]), objLi[3], "");
+			this.lstInf.EndUpdate();
 		}
 		//
 		// <summary>アドレスの行とそのゾーンの行を追加（クラス255は未使用）</summary>
