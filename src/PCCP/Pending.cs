@@ -44,10 +44,4 @@ namespace PCCP
 	public class FDlgTimFlt : Form { public DateTime p_dtMin, p_dtMax; }
 	public class FDlgSelColEvt : Form { public bool p_bDayTime, p_bClass, p_bStatus, p_bDevMsg, p_bAddress; }
 	public class FDlgVersion : Form { }
-
-	// issue 5 (config editor)
-	public partial class FSelFnc
-	{
-		private void btnCfgDatEdt_Click(object sender, EventArgs e) { }
-	}
 }
