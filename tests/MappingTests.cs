@@ -1,7 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -78,6 +82,110 @@ namespace PCCP.Tests
 				Assert.False((bool)Ui.Call(f, "SaveFile", "/nonexistent/dir/list.txt"));
 			}
 			File.Delete(path);
+		}
+	
+		// the same configuration in the editor: loop rows as the file holds them (TextItems in column order)
+		static FCfgDatEdt Editor(int loops)
+		{
+			var f = new FCfgDatEdt();
+			f.Show();
+			Action<int, int, string, string, string> loop = (addr, id, cls, pre, zones) =>
+			{
+				var text = new string[22];
+				text[0] = addr.ToString(); text[1] = id.ToString(); text[2] = cls; text[4] = pre; text[5] = zones;
+				f.ctrlLoop.lstLoop.Items.Add(new ListViewItemEx(Enumerable.Repeat("row " + addr, 22).ToArray(), text));
+			};
+			loop(12, 147, "43", "65535", Zones(5, 7));
+			loop(3, 20, "202", "2", Zones(5));
+			loop(9, 150, "201", "7", Zones());
+			for (int i = 100; i < 100 + loops; i++) loop(i, 1, "1", "65535", Zones());
+			((ListViewItemEx)f.pfcListControl.lstPfc.Items[0])[1] = "34";
+			((ListViewItemEx)f.pfcListControl.lstPfc.Items[0])[3] = Zones(5);
+			((ListViewItemEx)f.pfcListControl.lstPfc.Items[4])[1] = "43";
+			((ListViewItemEx)f.pfcListControl.lstPfc.Items[4])[3] = Zones(9);
+			((ListViewItemEx)f.ctrlSystem.lstAux.Items[0])[1] = "49";
+			((ListViewItemEx)f.ctrlSystem.lstAux.Items[0])[3] = Zones(7);
+			int n = 0;
+			foreach (var b in new[] { f.ctrlSystem.ctrlBlank1, f.ctrlSystem.ctrlBlank2 })
+			{
+				b.chkBlank.Checked = true;
+				b.txtName.Text = n == 0 ? "Pump Room" : "Valve Tamper";
+				b.cmbType.SelectedValue = n++ == 0 ? 6 : 3;
+			}
+			return f;
+		}
+
+		[Fact]
+		public void EditorOpensTheMappingByZoneAndByAddress()
+		{
+			using (var f = Editor(0))
+			using (var dlg = Open(0))
+			using (var dlgAdr = Open(1))
+				foreach (var m in new[] { Tuple.Create("tsmMapZone", dlg), Tuple.Create("tsmMapAddress", dlgAdr) })
+				{
+					string[] shown = null;
+					Ui.Run(() => Ui.Get<ToolStripMenuItem>(f, m.Item1).PerformClick(),
+						d => { shown = Lines((ConfigMappingDialog)d); return DialogResult.Cancel; });
+					Assert.Equal(Lines(m.Item2), shown);
+				}
+		}
+
+		/// <summary>
+		/// Renders the pages into bitmaps in place of a printer: Mono's PrintDocument.Print needs an
+		/// installed printer for the page size, so the pages are raised here and the print is then
+		/// cancelled. afterPage runs after each page.
+		/// </summary>
+		class PageRenderer : PrintController
+		{
+			public List<Bitmap> Pages = new List<Bitmap>();
+			public Action afterPage = () => { };
+
+			public override void OnStartPrint(PrintDocument doc, PrintEventArgs e)
+			{
+				var raise = typeof(PrintDocument).GetMethod("OnPrintPage", BindingFlags.Instance | BindingFlags.NonPublic);
+				PrintPageEventArgs a;
+				do
+				{
+					var bmp = new Bitmap(1169, 827);		// A4 landscape at 100 dpi
+					bmp.SetResolution(100, 100);
+					var g = Graphics.FromImage(bmp);
+					g.Clear(Color.White);
+					a = new PrintPageEventArgs(g, new Rectangle(0, 0, 1169, 827), new Rectangle(0, 0, 1169, 827), doc.DefaultPageSettings);
+					raise.Invoke(doc, new object[] { a });
+					g.Dispose();
+					if (a.Cancel) break;
+					Pages.Add(bmp);
+					afterPage();
+				} while (a.HasMorePages);
+				e.Cancel = true;
+			}
+		}
+
+		static PrintStatusDialog Status()
+		{
+			return Application.OpenForms.OfType<PrintStatusDialog>().Single();
+		}
+
+		[Fact]
+		public void PrintShowsEachPageInTheProgressAndCancelStopsIt()
+		{
+			using (var f = Editor(90))		// 3 + 90 loop rows, 7 PFC, 1 AUX, 2 title lines each: 3 pages
+			{
+				var r = new PageRenderer();
+				var progress = new List<string>();
+				r.afterPage = () => progress.Add(Ui.Get<Label>(Status(), "lblPercent").Text);
+				Ui.Get<PrintDocument>(f, "prtDoc").PrintController = r;
+				Assert.Empty(Ui.Run(() => Ui.Get<ToolStripMenuItem>(f, "tsmPrint").PerformClick()));
+				Assert.Equal(new[] { "33%", "67%", "100%" }, progress);
+				Assert.Empty(Application.OpenForms.OfType<PrintStatusDialog>());
+				Assert.True(f.Enabled);
+
+				r = new PageRenderer();
+				r.afterPage = () => Ui.Click(Status(), "btnCancel");
+				Ui.Get<PrintDocument>(f, "prtDoc").PrintController = r;
+				Ui.Run(() => Ui.Get<ToolStripMenuItem>(f, "tsmPrint").PerformClick());
+				Assert.Single(r.Pages);
+			}
 		}
 	}
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
 using System.Text;
@@ -27,6 +29,11 @@ namespace PCCP
 		private System.Windows.Forms.ToolStripMenuItem tsmExit;
 		private System.Windows.Forms.ToolStripMenuItem viewToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem tsmSelCol;
+		private System.Windows.Forms.ToolStripMenuItem tsmMapZone;
+		private System.Windows.Forms.ToolStripMenuItem tsmMapAddress;
+		private System.Windows.Forms.ToolStripMenuItem tsmPrint;
+		private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+		private System.Drawing.Printing.PrintDocument prtDoc;
 		private System.Windows.Forms.TabControl tabEdit;
 		private System.Windows.Forms.TabPage tabPageSystem;
 		private System.Windows.Forms.TabPage tabPageLoop;
@@ -42,6 +49,12 @@ namespace PCCP
 		private string g_strFile = "";
 		private string g_strDefault;
 		private string g_strSaved;
+		private PrintStatusDialog dlgPrtStatus;
+		// 印刷する行: 一覧と行番号（-2 はタブ名、-1 は列見出し）
+		private List<object[]> lstPrtRow;
+		private int intPrtRow;
+		private int intPrtPage;
+		private const int PRT_ROWS = 44;
 
 		/// <summary>
 		/// FDlgSelCol's flags for CtrlLoop columns 1 to 20, in column order.
@@ -101,6 +114,11 @@ namespace PCCP
 			this.tsmExit = new System.Windows.Forms.ToolStripMenuItem();
 			this.viewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.tsmSelCol = new System.Windows.Forms.ToolStripMenuItem();
+			this.tsmMapZone = new System.Windows.Forms.ToolStripMenuItem();
+			this.tsmMapAddress = new System.Windows.Forms.ToolStripMenuItem();
+			this.tsmPrint = new System.Windows.Forms.ToolStripMenuItem();
+			this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+			this.prtDoc = new System.Drawing.Printing.PrintDocument();
 			this.tabEdit = new System.Windows.Forms.TabControl();
 			this.tabPageSystem = new System.Windows.Forms.TabPage();
 			this.tabPageLoop = new System.Windows.Forms.TabPage();
@@ -132,6 +150,8 @@ namespace PCCP
 			this.tsmSave,
 			this.tsmSaveAs,
 			this.toolStripSeparator1,
+			this.tsmPrint,
+			this.toolStripSeparator2,
 			this.tsmExit});
 			this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
 			this.fileToolStripMenuItem.Text = "&File";
@@ -163,6 +183,13 @@ namespace PCCP
 			this.tsmSaveAs.Text = "Save &As";
 			this.tsmSaveAs.Click += new System.EventHandler(this.tsmSaveAs_Click);
 			// 
+			// tsmPrint
+			// 
+			this.tsmPrint.Name = "tsmPrint";
+			this.tsmPrint.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P)));
+			this.tsmPrint.Text = "&Print";
+			this.tsmPrint.Click += new System.EventHandler(this.tsmPrint_Click);
+			// 
 			// tsmExit
 			// 
 			this.tsmExit.Name = "tsmExit";
@@ -172,7 +199,9 @@ namespace PCCP
 			// viewToolStripMenuItem
 			// 
 			this.viewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-			this.tsmSelCol});
+			this.tsmSelCol,
+			this.tsmMapZone,
+			this.tsmMapAddress});
 			this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
 			this.viewToolStripMenuItem.Text = "&View";
 			// 
@@ -181,6 +210,21 @@ namespace PCCP
 			this.tsmSelCol.Name = "tsmSelCol";
 			this.tsmSelCol.Text = "Select &Column";
 			this.tsmSelCol.Click += new System.EventHandler(this.tsmSelCol_Click);
+			// 
+			// tsmMapZone, tsmMapAddress
+			// 
+			this.tsmMapZone.Name = "tsmMapZone";
+			this.tsmMapZone.Text = "Mapping List (&Zone)";
+			this.tsmMapZone.Click += new System.EventHandler(this.tsmMapZone_Click);
+			this.tsmMapAddress.Name = "tsmMapAddress";
+			this.tsmMapAddress.Text = "Mapping List (&Address)";
+			this.tsmMapAddress.Click += new System.EventHandler(this.tsmMapAddress_Click);
+			// 
+			// prtDoc
+			// 
+			this.prtDoc.PrintController = new System.Drawing.Printing.StandardPrintController();
+			this.prtDoc.BeginPrint += new System.Drawing.Printing.PrintEventHandler(this.prtDoc_BeginPrint);
+			this.prtDoc.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.prtDoc_PrintPage);
 			// 
 			// tabEdit
 			// 
@@ -656,6 +700,163 @@ namespace PCCP
 			}
 			lstList.ListViewItemSorter = cmpList;
 			lstList.Sort();
+		}
+
+		/// <summary>
+		/// The loop rows' TextItems as a table in CtrlLoop's column order, Address and Id as Int32
+		/// (ConfigMappingDialog filters on Id and sorts on Address).
+		/// </summary>
+		private System.Data.DataTable GetLoopTable()
+		{
+			System.Data.DataTable dtLoop = new System.Data.DataTable();
+			System.Data.DataRow dr;
+			int i;
+
+			dtLoop.Columns.Add("Address", typeof(int));
+			dtLoop.Columns.Add("Id", typeof(int));
+			for (i = 2; i < ctrlLoop.lstLoop.Columns.Count; i++)
+			{
+				dtLoop.Columns.Add(ctrlLoop.lstLoop.Columns[i].Text);
+			}
+			foreach (ListViewItemEx objLi in ctrlLoop.lstLoop.Items)
+			{
+				dr = dtLoop.NewRow();
+				for (i = 0; i < dtLoop.Columns.Count; i++)
+				{
+					dr[i] = i < 2 ? (object)Module1.ConvStrToInt(objLi[i]) : objLi[i];
+				}
+				dtLoop.Rows.Add(dr);
+			}
+			return dtLoop;
+		}
+
+		/// <summary>
+		/// Shows the mapping list, by zone (0) or by address (1).
+		/// </summary>
+		private void ShowMapping(int intType)
+		{
+			ConfigMappingDialog dlgMap = new ConfigMappingDialog(GetLoopTable(), pfcListControl.lstPfc, ctrlSystem.lstAux);
+
+			dlgMap.g_intType = intType;
+			dlgMap.p_strBlank = GetBlankTable();
+			dlgMap.ShowDialog(this);
+			dlgMap.Dispose();
+		}
+
+		private void tsmMapZone_Click(object sender, EventArgs e)
+		{
+			ShowMapping(0);
+		}
+
+		private void tsmMapAddress_Click(object sender, EventArgs e)
+		{
+			ShowMapping(1);
+		}
+
+		/// <summary>
+		/// Prints the loop, PFC and AUX lists as shown (a column of width 0 is left out), A4
+		/// landscape, with PrintStatusDialog counting the pages; its Cancel stops at the next page.
+		/// </summary>
+		private void tsmPrint_Click(object sender, EventArgs e)
+		{
+			lstPrtRow = new List<object[]>();
+			foreach (ListView lstList in new ListView[] { ctrlLoop.lstLoop, pfcListControl.lstPfc, ctrlSystem.lstAux })
+			{
+				for (int i = -2; i < lstList.Items.Count; i++)
+				{
+					lstPrtRow.Add(new object[] { lstList, i });
+				}
+			}
+			dlgPrtStatus = new PrintStatusDialog();
+			dlgPrtStatus.p_intMin = 0;
+			dlgPrtStatus.p_intMax = (lstPrtRow.Count + PRT_ROWS - 1) / PRT_ROWS;
+			dlgPrtStatus.p_intStep = 1;
+			dlgPrtStatus.p_strInf2 = this.Text;
+			dlgPrtStatus.Location = new Point(this.Left + (this.Width - dlgPrtStatus.Width) / 2, this.Top + (this.Height - dlgPrtStatus.Height) / 2);
+			dlgPrtStatus.Show(this);
+			this.Enabled = false;
+			try
+			{
+				prtDoc.DefaultPageSettings.Landscape = true;
+				prtDoc.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
+				prtDoc.Print();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			}
+			finally
+			{
+				dlgPrtStatus.Dispose();
+				this.Enabled = true;
+			}
+		}
+
+		private void prtDoc_BeginPrint(object sender, PrintEventArgs e)
+		{
+			intPrtRow = 0;
+			intPrtPage = 1;
+		}
+
+		/// <summary>
+		/// One page of PRT_ROWS rows, in hundredths of an inch on A4 landscape (1169 x 827); the hard
+		/// margins are taken off so the layout stays where it is meant on the paper. (Mono draws
+		/// text in device units whatever PageUnit says, so PageUnit stays as it is.)
+		/// </summary>
+		private void prtDoc_PrintPage(object sender, PrintPageEventArgs e)
+		{
+			Graphics g = e.Graphics;
+			Font font = new Font("Courier New", 7);
+			StringFormat sfCell = new StringFormat(StringFormatFlags.NoWrap);
+			float x = e.PageSettings.HardMarginX;
+			float y = e.PageSettings.HardMarginY;
+			float fltX, fltW, fltAll;
+			ListView lstList;
+			int intItem;
+
+			// キャンセルボタンの処理
+			Application.DoEvents();
+			if (dlgPrtStatus.p_bCancel)
+			{
+				e.Cancel = true;
+				return;
+			}
+			g.DrawString(this.Text, font, Brushes.Black, 40F - x, 40F - y);
+			for (int n = 0; n < PRT_ROWS && intPrtRow < lstPrtRow.Count; n++, intPrtRow++)
+			{
+				lstList = (ListView)lstPrtRow[intPrtRow][0];
+				intItem = (int)lstPrtRow[intPrtRow][1];
+				if (intItem == -2)
+				{
+					Control ctlTab = lstList;
+					while (!(ctlTab is TabPage))
+					{
+						ctlTab = ctlTab.Parent;
+					}
+					g.DrawString(ctlTab.Text, font, Brushes.Black, 40F - x, 70F - y + 16F * n);
+					continue;
+				}
+				fltAll = 0;
+				foreach (ColumnHeader col in lstList.Columns)
+				{
+					fltAll += col.Width;
+				}
+				fltX = 40F - x;
+				foreach (ColumnHeader col in lstList.Columns)
+				{
+					fltW = 1090F * col.Width / fltAll;
+					if (fltW > 0)
+					{
+						string strText = intItem == -1 ? col.Text : col.Index < lstList.Items[intItem].SubItems.Count ? lstList.Items[intItem].SubItems[col.Index].Text : "";
+						g.DrawString(strText, font, Brushes.Black, new RectangleF(fltX, 70F - y + 16F * n, fltW, 16F), sfCell);
+					}
+					fltX += fltW;
+				}
+			}
+			g.DrawString(String.Format("P.{0}", intPrtPage), font, Brushes.Black, 1060F - x, 790F - y);
+			dlgPrtStatus.PerformStep();
+			intPrtPage += 1;
+			e.HasMorePages = intPrtRow < lstPrtRow.Count;
 		}
 	}
 }
