@@ -146,11 +146,11 @@ namespace PCCP.Tests
 				PrintPageEventArgs a;
 				do
 				{
-					var bmp = new Bitmap(1169, 827);		// A4 landscape at 100 dpi
+					var bmp = new Bitmap(827, 1169);		// A4 at 100 dpi
 					bmp.SetResolution(100, 100);
 					var g = Graphics.FromImage(bmp);
 					g.Clear(Color.White);
-					a = new PrintPageEventArgs(g, new Rectangle(0, 0, 1169, 827), new Rectangle(0, 0, 1169, 827), doc.DefaultPageSettings);
+					a = new PrintPageEventArgs(g, new Rectangle(0, 0, 827, 1169), new Rectangle(0, 0, 827, 1169), doc.DefaultPageSettings);
 					raise.Invoke(doc, new object[] { a });
 					g.Dispose();
 					if (a.Cancel) break;
@@ -169,7 +169,7 @@ namespace PCCP.Tests
 		[Fact]
 		public void PrintShowsEachPageInTheProgressAndCancelStopsIt()
 		{
-			using (var f = Editor(90))		// 3 + 90 loop rows, 7 PFC, 1 AUX, 2 title lines each: 3 pages
+			using (var f = Editor(140))		// 3 + 140 loop rows, 7 PFC, 1 AUX, 2 title lines each: 3 pages
 			{
 				var r = new PageRenderer();
 				var progress = new List<string>();

@@ -54,7 +54,7 @@ namespace PCCP
 		private List<object[]> lstPrtRow;
 		private int intPrtRow;
 		private int intPrtPage;
-		private const int PRT_ROWS = 44;
+		private const int PRT_ROWS = 66;
 
 		/// <summary>
 		/// FDlgSelCol's flags for CtrlLoop columns 1 to 20, in column order.
@@ -754,8 +754,9 @@ namespace PCCP
 		}
 
 		/// <summary>
-		/// Prints the loop, PFC and AUX lists as shown (a column of width 0 is left out), A4
-		/// landscape, with PrintStatusDialog counting the pages; its Cancel stops at the next page.
+		/// Prints the loop, PFC and AUX lists as shown (a column of width 0 is left out) on A4, with
+		/// PrintStatusDialog counting the pages; its Cancel stops at the next page. (Portrait: under
+		/// Mono only the first page of a landscape print is drawn landscape.)
 		/// </summary>
 		private void tsmPrint_Click(object sender, EventArgs e)
 		{
@@ -777,7 +778,6 @@ namespace PCCP
 			this.Enabled = false;
 			try
 			{
-				prtDoc.DefaultPageSettings.Landscape = true;
 				prtDoc.DefaultPageSettings.Margins = new Margins(0, 0, 0, 0);
 				prtDoc.Print();
 			}
@@ -799,17 +799,18 @@ namespace PCCP
 		}
 
 		/// <summary>
-		/// One page of PRT_ROWS rows, in hundredths of an inch on A4 landscape (1169 x 827); the hard
-		/// margins are taken off so the layout stays where it is meant on the paper. (Mono draws
-		/// text in device units whatever PageUnit says, so PageUnit stays as it is.)
+		/// One page of PRT_ROWS rows, in millimetres on A4 (210 x 297); the hard margins (hundredths of
+		/// an inch) are taken off so the layout stays where it is meant on the paper. Points are
+		/// scaled to millimetres, as Mono's libgdiplus places text in points whatever the page unit;
+		/// Mono hands every page the same Graphics, so its state is put back after the page.
 		/// </summary>
 		private void prtDoc_PrintPage(object sender, PrintPageEventArgs e)
 		{
 			Graphics g = e.Graphics;
-			Font font = new Font("Courier New", 7);
+			Font font = new Font("Courier New", 7F * 25.4F / 72F, GraphicsUnit.World);
 			StringFormat sfCell = new StringFormat(StringFormatFlags.NoWrap);
-			float x = e.PageSettings.HardMarginX;
-			float y = e.PageSettings.HardMarginY;
+			float x = e.PageSettings.HardMarginX * 0.254F;
+			float y = e.PageSettings.HardMarginY * 0.254F;
 			float fltX, fltW, fltAll;
 			ListView lstList;
 			int intItem;
@@ -821,7 +822,10 @@ namespace PCCP
 				e.Cancel = true;
 				return;
 			}
-			g.DrawString(this.Text, font, Brushes.Black, 40F - x, 40F - y);
+			System.Drawing.Drawing2D.GraphicsState gsPage = g.Save();
+			g.PageUnit = GraphicsUnit.Point;
+			g.ScaleTransform(72F / 25.4F, 72F / 25.4F);
+			g.DrawString(this.Text, font, Brushes.Black, 10F - x, 10F - y);
 			for (int n = 0; n < PRT_ROWS && intPrtRow < lstPrtRow.Count; n++, intPrtRow++)
 			{
 				lstList = (ListView)lstPrtRow[intPrtRow][0];
@@ -833,7 +837,7 @@ namespace PCCP
 					{
 						ctlTab = ctlTab.Parent;
 					}
-					g.DrawString(ctlTab.Text, font, Brushes.Black, 40F - x, 70F - y + 16F * n);
+					g.DrawString(ctlTab.Text, font, Brushes.Black, 10F - x, 18F - y + 4F * n);
 					continue;
 				}
 				fltAll = 0;
@@ -841,19 +845,20 @@ namespace PCCP
 				{
 					fltAll += col.Width;
 				}
-				fltX = 40F - x;
+				fltX = 10F - x;
 				foreach (ColumnHeader col in lstList.Columns)
 				{
-					fltW = 1090F * col.Width / fltAll;
+					fltW = 190F * col.Width / fltAll;
 					if (fltW > 0)
 					{
 						string strText = intItem == -1 ? col.Text : col.Index < lstList.Items[intItem].SubItems.Count ? lstList.Items[intItem].SubItems[col.Index].Text : "";
-						g.DrawString(strText, font, Brushes.Black, new RectangleF(fltX, 70F - y + 16F * n, fltW, 16F), sfCell);
+						g.DrawString(strText, font, Brushes.Black, new RectangleF(fltX, 18F - y + 4F * n, fltW, 4F), sfCell);
 					}
 					fltX += fltW;
 				}
 			}
-			g.DrawString(String.Format("P.{0}", intPrtPage), font, Brushes.Black, 1060F - x, 790F - y);
+			g.DrawString(String.Format("P.{0}", intPrtPage), font, Brushes.Black, 190F - x, 287F - y);
+			g.Restore(gsPage);
 			dlgPrtStatus.PerformStep();
 			intPrtPage += 1;
 			e.HasMorePages = intPrtRow < lstPrtRow.Count;
