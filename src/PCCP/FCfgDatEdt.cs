@@ -282,7 +282,7 @@ namespace PCCP
 			// FCfgDatEdt
 			// 
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-			this.ClientSize = new System.Drawing.Size(792, 533);
+			this.ClientSize = new System.Drawing.Size(900, 600);
 			this.Controls.Add(this.tabEdit);
 			this.Controls.Add(this.menuStrip1);
 			this.MainMenuStrip = this.menuStrip1;
@@ -426,6 +426,7 @@ namespace PCCP
 				if (ctlList is ListView)
 				{
 					((ListView)ctlList).ListViewItemSorter = null;
+					((ListView)ctlList).BeginUpdate();
 					((ListView)ctlList).Items.Clear();
 				}
 			}
@@ -453,6 +454,13 @@ namespace PCCP
 					ctl.Text = strValue;
 			}
 			SetBlankTable(arr_strBlank);
+			foreach (Control ctlList in dicCtl.Values)
+			{
+				if (ctlList is ListView)
+				{
+					((ListView)ctlList).EndUpdate();
+				}
+			}
 		}
 
 		private static string GetRow(ListViewItemEx objLi)
@@ -553,9 +561,7 @@ namespace PCCP
 				MessageBox.Show(ex.Message, "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
 			}
-			g_strFile = strFile;
-			g_strSaved = GetData();
-			DispCaption();
+			SetFile(strFile);
 			return true;
 		}
 
@@ -570,9 +576,7 @@ namespace PCCP
 				MessageBox.Show(ex.Message, "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
 			}
-			g_strFile = strFile;
-			g_strSaved = GetData();
-			DispCaption();
+			SetFile(strFile);
 			return true;
 		}
 
@@ -605,6 +609,16 @@ namespace PCCP
 			return false;
 		}
 
+		/// <summary>
+		/// strFile ("" for none) now holds the data shown.
+		/// </summary>
+		private void SetFile(string strFile)
+		{
+			g_strFile = strFile;
+			g_strSaved = GetData();
+			DispCaption();
+		}
+
 		private void DispCaption()
 		{
 			this.Text = String.Format("Config. Data Edit - {0}", g_strFile == "" ? "(New)" : Path.GetFileName(g_strFile));
@@ -615,9 +629,7 @@ namespace PCCP
 			if (CheckSave())
 			{
 				SetData(g_strDefault);
-				g_strFile = "";
-				g_strSaved = GetData();
-				DispCaption();
+				SetFile("");
 			}
 		}
 
