@@ -930,14 +930,11 @@ namespace PCCP
             return intRet;
         }
 
+        // The class name as the class combos show it; "unknown" where they name none.
         static internal char[] GetStrDevClassAll(int intClass)
         {
-            string strRet = "unknown";
-            if (intClass >= 34 && intClass < 34 + g_strDevClassPfc.Length)
-            {
-                strRet = g_strDevClassPfc[intClass - 34];
-            }
-            return strRet.ToCharArray();
+            string strRet = GetStrClass(intClass, null);
+            return (strRet == "" ? "unknown" : strRet).ToCharArray();
         }
 
 
