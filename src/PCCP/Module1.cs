@@ -910,6 +910,33 @@ namespace PCCP
             return intRet;
         }
 
+        static internal int GetClassType(int intClass)
+        {
+            int intRet;
+            switch (intClass)
+            {
+                case 50:
+                    intRet = 1;
+                    break;
+                case 49:
+                case 55:
+                case 56:
+                    intRet = 2;
+                    break;
+                default:
+                    intRet = 0;
+                    break;
+            }
+            return intRet;
+        }
+
+        // The class name as the class combos show it; "unknown" where they name none.
+        static internal char[] GetStrDevClassAll(int intClass)
+        {
+            string strRet = GetStrClass(intClass, null);
+            return (strRet == "" ? "unknown" : strRet).ToCharArray();
+        }
+
 
 
         [STAThread()]

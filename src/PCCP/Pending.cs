@@ -25,17 +25,4 @@ namespace PCCP
 	public class FDlgTimFlt : Form { public DateTime p_dtMin, p_dtMax; }
 	public class FDlgSelColEvt : Form { public bool p_bDayTime, p_bClass, p_bStatus, p_bDevMsg, p_bAddress; }
 	public class FDlgVersion : Form { }
-
-	// issue 7 (mapping lists)
-	partial class Module1
-	{
-		static internal int GetClassType(int intClass) { throw new NotImplementedException(); }
-		static internal char[] GetStrDevClassAll(int intClass) { throw new NotImplementedException(); }
-	}
-	public partial class ConfigMappingDialog
-	{
-		private void DispListZone() { }
-		private void DispListAddress() { }
-		private bool SaveFile(string strName) { return false; }
-	}
 }
