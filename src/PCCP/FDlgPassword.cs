@@ -7,12 +7,13 @@ namespace PCCP
 {
 	/// <summary>
 	/// Asks the program password before the operating program is downloaded; FSelFnc checks it.
+	/// FStartup asks the startup password in the same dialog.
 	/// </summary>
 	public partial class FDlgPassword : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.Label label1;
-		private System.Windows.Forms.TextBox txtPassword;
-		private System.Windows.Forms.Button btnOK;
+		protected System.Windows.Forms.TextBox txtPassword;
+		protected System.Windows.Forms.Button btnOK;
 		private System.Windows.Forms.Button btnCancel;
 		private System.ComponentModel.IContainer components = null;
 

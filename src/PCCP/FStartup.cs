@@ -9,97 +9,16 @@ namespace PCCP
 	/// The log-on dialog. The typed password must match the stored startup password. Leaving the
 	/// dialog without logging on ends the program.
 	/// </summary>
-	public partial class FStartup : System.Windows.Forms.Form
+	public partial class FStartup : FDlgPassword
 	{
-		private System.Windows.Forms.Label label1;
-		private System.Windows.Forms.TextBox txtPassword;
-		private System.Windows.Forms.Button btnOK;
-		private System.Windows.Forms.Button btnCancel;
-		private System.ComponentModel.IContainer components = null;
-
 		public FStartup()
 		{
-			InitializeComponent();
-		}
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing)
-			{
-				if (components != null)
-				{
-					components.Dispose();
-				}
-			}
-			base.Dispose(disposing);
-		}
-
-		private void InitializeComponent()
-		{
-			this.label1 = new System.Windows.Forms.Label();
-			this.txtPassword = new System.Windows.Forms.TextBox();
-			this.btnOK = new System.Windows.Forms.Button();
-			this.btnCancel = new System.Windows.Forms.Button();
-			this.SuspendLayout();
-			// 
-			// label1
-			// 
-			this.label1.AutoSize = true;
-			this.label1.Location = new System.Drawing.Point(12, 16);
-			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(56, 12);
-			this.label1.TabIndex = 0;
-			this.label1.Text = "Password";
-			// 
-			// txtPassword
-			// 
-			this.txtPassword.Location = new System.Drawing.Point(84, 12);
-			this.txtPassword.MaxLength = 10;
-			this.txtPassword.Name = "txtPassword";
-			this.txtPassword.PasswordChar = '*';
-			this.txtPassword.Size = new System.Drawing.Size(140, 19);
-			this.txtPassword.TabIndex = 1;
-			// 
-			// btnOK
-			// 
-			this.btnOK.Location = new System.Drawing.Point(68, 44);
-			this.btnOK.Name = "btnOK";
-			this.btnOK.Size = new System.Drawing.Size(75, 24);
-			this.btnOK.TabIndex = 2;
-			this.btnOK.Text = "OK";
-			this.btnOK.UseVisualStyleBackColor = true;
+			this.btnOK.DialogResult = System.Windows.Forms.DialogResult.None;
 			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
-			// 
-			// btnCancel
-			// 
-			this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.btnCancel.Location = new System.Drawing.Point(149, 44);
-			this.btnCancel.Name = "btnCancel";
-			this.btnCancel.Size = new System.Drawing.Size(75, 24);
-			this.btnCancel.TabIndex = 3;
-			this.btnCancel.Text = "Cancel";
-			this.btnCancel.UseVisualStyleBackColor = true;
-			// 
-			// FStartup
-			// 
-			this.AcceptButton = this.btnOK;
-			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-			this.CancelButton = this.btnCancel;
-			this.ClientSize = new System.Drawing.Size(240, 80);
-			this.Controls.Add(this.btnCancel);
-			this.Controls.Add(this.btnOK);
-			this.Controls.Add(this.txtPassword);
-			this.Controls.Add(this.label1);
-			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-			this.MaximizeBox = false;
-			this.MinimizeBox = false;
 			this.Name = "FStartup";
-			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "PCCP Logon";
 			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FStartup_FormClosed);
-			this.ResumeLayout(false);
-			this.PerformLayout();
 		}
 
 		unsafe private void btnOK_Click(object sender, EventArgs e)
