@@ -184,6 +184,7 @@ namespace PCCP.Tests
 				for (Ui.Call(f, "prtDoc_PrintPage", null, page); page.HasMorePages; pages++)
 					Ui.Call(f, "prtDoc_PrintPage", null, page);
 				Assert.Equal(2, pages);
+				Assert.Equal(72F / 25.4F, page.Graphics.Transform.Elements[0], 3);	// not scaled twice
 				Ui.Run(() => f.Close(), d => DialogResult.No);
 			}
 		}

@@ -2289,7 +2289,9 @@ namespace PCCP
 			// From here on, every coordinate and pen width is in millimetres, so the x and y
 			// positions above are millimetre offsets on A4 landscape (297 x 210). Points are scaled
 			// to millimetres, as Mono's libgdiplus places text in points whatever the page unit.
+			// Mono hands each page the same Graphics, so the scale of the page before is undone first.
 			g.PageUnit = GraphicsUnit.Point;
+			g.ResetTransform();
 			g.ScaleTransform(72F / 25.4F, 72F / 25.4F);
 			p.Width = 0.1F;
 			g.DrawLine(p, x9_pos, 16.0F - y, 280.0F - x, 16.0F - y);
