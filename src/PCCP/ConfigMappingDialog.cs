@@ -505,19 +505,19 @@ namespace PCCP
 		{
 			string[]    arr_Alm = null;
 			// 使われているゾーン（GetZoneList はその分だけ呼ぶ）
-			string  strZone = "";
+			System.Text.StringBuilder  sbZone = new System.Text.StringBuilder();
 			bool[]  arr_bZone = new bool[1000];
 			//
 			foreach (DataRow dr in this.g_dtLoop.Rows)
 			{
-				strZone += "," + dr[4].ToString() + "," + dr[5].ToString();
+				sbZone.Append(",").Append(dr[4]).Append(",").Append(dr[5]);
 			}
 			foreach (ListViewItemEx objLi in this.g_lstPfc.Items)
 			{
-				strZone += "," + objLi[3];
+				sbZone.Append(",").Append(objLi[3]);
 			}
-			strZone += "," + (this.g_lstAux.Items[0] as ListViewItemEx)[3];
-			foreach (string strWk in strZone.Split(','))
+			sbZone.Append(",").Append((this.g_lstAux.Items[0] as ListViewItemEx)[3]);
+			foreach (string strWk in sbZone.ToString().Split(','))
 			{
 				int intZoneNo = Module1.ConvStrToInt(strWk);
 				if (intZoneNo >= 0 && intZoneNo <= 999) arr_bZone[intZoneNo] = true;

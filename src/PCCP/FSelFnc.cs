@@ -1251,7 +1251,6 @@ namespace PCCP
 		{
 			void* pCommon = null;
 			sbyte* chrName = stackalloc sbyte[64];
-			System.Data.DataTable dt = null;
 
 			clsCmn = new ClsCommon();
 			if (clsCmn.Create(&pCommon, (uint) sizeof(COM_MG), Module1.ConvStrToChr("PCCP_COMMON", chrName)) == 0)
@@ -1265,14 +1264,7 @@ namespace PCCP
 			g_Thread.Start();
 
 			bEdit = true;
-			dt = new System.Data.DataTable();
-			dt.Columns.Add("Value", System.Type.GetType("System.Int32"));
-			dt.Columns.Add("Display", System.Type.GetType("System.String"));
-			dt.Rows.Add(0, "PN");
-			dt.Rows.Add(1, "N");
-			cmbKind.ValueMember = "Value";
-			cmbKind.DisplayMember = "Display";
-			cmbKind.DataSource = dt;
+			Module1.AddCmbItems(cmbKind, 0, "PN", "N");
 			cmbKind.SelectedValue = (object) Module1.g_intKind;
 			bEdit = false;
 
@@ -1522,8 +1514,7 @@ namespace PCCP
 				dtFrom = DateTime.Now;
 				if (RunJob(iAppliInfo, strFile) != 1)
 				{
-					File.Delete(strFile);
-					return;
+					return;		// the worker has deleted the file of a failed upload
 				}
 				WriteTime(strFile, dtFrom, DateTime.Now);
 			}
