@@ -81,6 +81,25 @@ namespace PCCP.Tests
 		}
 
 		[Fact]
+		public void CopyPutsTheSelectedRowsOnTheClipboard()
+		{
+			using (var f = Open(MakeLog(Kinds)))
+			{
+				var lst = Ui.Get<ListView>(f, "lstEvent");
+				lst.Items[3].Selected = true;
+				lst.Items[1].Selected = true;
+				Ui.Get<ToolStripMenuItem>(f, "tsmCopy").PerformClick();
+				string copied = "2\t12/31/2023 23:59:59\tVerify\tVerify\tVerify\t7\tVerify" + Environment.NewLine
+					+ "4\t01/31/2024 00:00:00\tSrc40\tSrc40\tSrc40\t7\tSrc40" + Environment.NewLine;
+				Assert.Equal(copied, Clipboard.GetText());
+				lst.SelectedItems.Clear();
+				Ui.Get<ToolStripButton>(f, "tsbCopy").PerformClick();
+				Assert.Equal(copied, Clipboard.GetText());		// nothing selected: the clipboard stays
+				Ui.Run(() => f.Close(), d => DialogResult.No);
+			}
+		}
+
+		[Fact]
 		public void TimeRangeAcrossAYearEndKeepsBothBounds()
 		{
 			using (var f = Open(MakeLog(Kinds)))

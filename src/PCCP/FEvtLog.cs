@@ -843,7 +843,7 @@ namespace PCCP
 			this.lstEvent.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.lstEvent.FullRowSelect = true;
 			this.lstEvent.Location = new System.Drawing.Point(0, 49);
-			this.lstEvent.MultiSelect = false;
+			this.lstEvent.MultiSelect = true;
 			this.lstEvent.Name = "lstEvent";
 			this.lstEvent.Size = new System.Drawing.Size(792, 495);
 			this.lstEvent.TabIndex = 0;
@@ -1646,9 +1646,31 @@ namespace PCCP
 			this.Close();
 		}
 
+		/// <summary>
+		/// Puts the selected rows of lstEvent on the clipboard, a line a row in list order, the
+		/// columns that the CSV output writes separated by a tab.
+		/// </summary>
 		private void tsmCopy_Click(Object sender, EventArgs e)
 		{
-			return;
+			System.Text.StringBuilder sb = new System.Text.StringBuilder();
+			string[] arrStr = new string[lstEvent.Columns.Count];
+			Int32 i, j;
+
+			for (i = 0; i < lstEvent.Items.Count; i++)
+			{
+				if (lstEvent.Items[i].Selected)
+				{
+					for (j = 0; j < arrStr.Length; j++)
+					{
+						arrStr[j] = lstEvent.Items[i].SubItems[j].Text;
+					}
+					sb.AppendLine(string.Join("\t", arrStr));
+				}
+			}
+			if (sb.Length > 0)
+			{
+				Clipboard.SetText(sb.ToString());
+			}
 		}
 
 		private void tsmAll_CheckedChanged(Object sender, EventArgs e)
