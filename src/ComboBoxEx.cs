@@ -54,6 +54,8 @@ public	class	ComboBoxEx : ComboBox {
 			}
 			g.FillRectangle(sb, 2, 2, this.Width, this.Height);
 			g.DrawString(this.Text, this.Font, fg, 2, 4);
+			sb.Dispose();
+			fg.Dispose();
 		}
 	}
 }

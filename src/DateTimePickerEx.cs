@@ -52,6 +52,8 @@ public	class	DateTimePickerEx : DateTimePicker {
 			}
 			g.FillRectangle(sb, 2, 2, this.Width, this.Height);
 			g.DrawString(this.Text, this.Font, fg, 0, 2);
+			sb.Dispose();
+			fg.Dispose();
 		}
 	}
 }

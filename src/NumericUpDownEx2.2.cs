@@ -111,6 +111,7 @@ public	class	NumericUpDownEx2 : NumericUpDown {
 				e.Handled = true;
 			}
 		}
+		base.OnKeyPress(e);
 	}
 
 }

@@ -70,9 +70,9 @@ public	class	NumericUpDownEx : NumericUpDown {
 	public	NumericUpDownEx(int[] prmInputList) : base() {
 		bool completed = false;
 		try {
-			arrInputList = new int[prmInputList.Length];
-			Array.Copy(prmInputList, arrInputList, prmInputList.Length);
 			if (prmInputList != null) {
+				arrInputList = new int[prmInputList.Length];
+				Array.Copy(prmInputList, arrInputList, prmInputList.Length);
 				// The first and last entries are taken as the range, so the list is expected in
 				// ascending order, as the searches below also expect.
 				Minimum = prmInputList[0];
@@ -184,11 +184,12 @@ public	class	NumericUpDownEx : NumericUpDown {
 				e.Handled = true;
 			}
 		}
+		base.OnKeyPress(e);
 	}
 
 	// 位置に応じた値に更新する
 	private void UpdateValue(int intPosition) {
-		if (intPosition >= 0 && intPosition <= arrInputList.Length) {
+		if (intPosition >= 0 && intPosition < arrInputList.Length) {
 			this.Value = (decimal)arrInputList[intPosition];
 		}
 	}
@@ -320,14 +321,16 @@ public	class	NumericUpDownEx : NumericUpDown {
 		int intWork;
 		int intValue = (int)this.Value;
 		int intIncrement = (int)this.Increment;
+		// The remainder is taken upward from the lower multiple, also for a negative value.
+		int intRest = (intValue % intIncrement + intIncrement) % intIncrement;
 
 		intWork = 0;
 
-		if (intValue != 0 && intValue % intIncrement != 0) {
+		if (intValue != 0 && intRest != 0) {
 			if (bUp) {
-				intWork = intValue + (intIncrement - intValue % intIncrement);
+				intWork = intValue + (intIncrement - intRest);
 			} else {
-				intWork = intValue - intValue % intIncrement;
+				intWork = intValue - intRest;
 			}
 		} else {
 			if (bUp) {

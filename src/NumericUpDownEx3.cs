@@ -15,6 +15,7 @@ public	class	NumericUpDownEx3 : NumericUpDown {
 				e.Handled = true;
 			}
 		}
+		base.OnKeyPress(e);
 	}
 }
 }

@@ -116,7 +116,8 @@ public partial class TextBoxEx : System.Windows.Forms.TextBox
 				break;
 
 			case WM_PASTE :
-				// Paste messages are dropped entirely, so clipboard text never reaches the box.
+				// A paste goes through OnPaste, which keeps only the permitted characters.
+				OnPaste(EventArgs.Empty);
 				return;
 
 			default:

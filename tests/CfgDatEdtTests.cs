@@ -50,7 +50,7 @@ namespace PCCP.Tests
 				s.nudUnit.Value = 3;
 				s.rdoBaudRate2400.Checked = true;
 				((ListViewItemEx)s.lstAux.Items[0])[1] = "203";
-				s.cmbDetect.SelectedValue = 5;
+				s.cmbDetect.SelectedIndex = s.cmbDetect.FindStringExact("Answer after 5 rings");
 				f.ctrlLoop.lstLoop.Items.Add(new ListViewItemEx(new string[22], new[] { "12", "a\tb\\c" }));
 				((ListViewItemEx)f.pfcListControl.lstPfc.Items[2])[3] = "5,6,65535,65535,65535,65535,65535,65535,65535,65535,65535,65535,65535,65535";
 				Assert.True((bool)Ui.Call(f, "SaveFile", file));
@@ -117,6 +117,21 @@ namespace PCCP.Tests
 				Assert.True(ok);
 			}
 			File.Delete(file);
+		}
+
+		/// <summary>A paste keeps only the characters the dial prefix box takes.</summary>
+		[Fact]
+		public void PasteIntoThePrefixKeepsOnlyItsCharacters()
+		{
+			using (var f = new FCfgDatEdt())
+			{
+				f.Show();
+				TextBoxEx box = f.ctrlSystem.txtPrefix1;
+				Clipboard.SetText("9,p-1");
+				var m = Message.Create(box.Handle, 0x0302, IntPtr.Zero, IntPtr.Zero);	// WM_PASTE
+				typeof(TextBoxEx).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { m });
+				Assert.Equal("9P1", box.Text);		// the box is upper case
+			}
 		}
 
 		/// <summary>Exit asks to save only when the data differ from the file; Cancel stays.</summary>

@@ -82,6 +82,9 @@ namespace PCCP.Tests
 				Assert.False(Ui.Get<Control>(f, "cmbClass").Enabled);
 				Assert.Empty(Ui.Run(() => Ui.Click(f, "btnOK")));
 				Assert.Equal(DialogResult.OK, f.DialogResult);
+				f.p_intAuxPower = 3;		// back again, the first class opens its inputs
+				Ui.Get<ComboBox>(f, "cmbClass").SelectedIndex = 0;
+				Assert.True(Ui.Get<Control>(f, "txtDevMsg1").Enabled);
 			}
 		}
 

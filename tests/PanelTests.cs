@@ -185,7 +185,8 @@ namespace PCCP.Tests
 				{
 					line.StartPanel();
 				}
-				Assert.Equal("Abnormal Abort !", Log(f).Last());
+				Assert.Equal(new[] { "Download Config. Data", "Abnormal Abort !" }, Log(f));
+				Assert.Equal(4, Module1.CcComMg->iState);		// the retry limit
 				Assert.True(Ui.Get<GroupBox>(f, "groupBox1").Enabled);
 				Assert.Equal(1, Ui.Call(f, "RunJob", 4, ""));
 			});

@@ -718,6 +718,7 @@ namespace PCCP
                 targetItem[PROP_ITEM] = String.Join("\t", saText);
                 Display();
             }
+            formAnnWin.Dispose();
         }
 
         private void btnOk_Click(object sender, EventArgs e)

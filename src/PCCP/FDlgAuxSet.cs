@@ -228,6 +228,7 @@ namespace PCCP
                         this.cmbClass.SelectedIndex = -1;  // Mono selects row 0 on the first -1 of a bound combo
                         this.cmbClass.Enabled = false;
                         this.DisableParam();
+                        this.intAuxClassOld = -1;
                     }
                     else if (!this.cmbClass.Enabled)
                     {

@@ -1134,8 +1134,7 @@ namespace PCCP
 			System.Windows.Forms.ColumnHeaderAutoResizeStyle AutoResRule;
 			System.Drawing.Graphics g = null;
 
-			// The Graphics from CreateGraphics is used only for text measurement and is not
-			// disposed here.
+			// The Graphics from CreateGraphics is used only for text measurement.
 			g = lstEvent.CreateGraphics();
 			System.Drawing.Size isize = new System.Drawing.Size();
 
@@ -1195,6 +1194,7 @@ namespace PCCP
 					}
 				}
 			}
+			g.Dispose();
 		}
 
 		private void LoadEvt()
@@ -2435,6 +2435,8 @@ namespace PCCP
 				e.HasMorePages = false;
 				intData = 0;
 			}
+			font.Dispose();
+			p.Dispose();
 		}
 
 		/// <summary>

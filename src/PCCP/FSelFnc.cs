@@ -487,11 +487,11 @@ namespace PCCP
 				}
 				else
 				{
-					++fileIdx;
 					break;
 				}
 			}
-			Module1.strcpy_s((sbyte*) sResultData, 64, (sbyte *)(sSrcData + fileIdx));
+			// The name starts after the separator, or at the start when there is none.
+			Module1.strcpy_s((sbyte*) sResultData, 64, (sbyte *)(sSrcData + fileIdx + 1));
 		}
 
 		/// <summary>
@@ -969,7 +969,7 @@ namespace PCCP
 				if (Rs232c->iCommandRetryCnt > iCnt)
 				{
 					FileSendAbnormalProcess(Rs232c, 4);
-					break;
+					return 0;
 				}
 				++Rs232c->iCommandRetryCnt;
 				Module1.memcpy(&Rs232c->sSendData[0], &Rs232c->sSendBackup[0], (uint) Rs232c->iSendBackupLength);

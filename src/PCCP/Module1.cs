@@ -288,7 +288,7 @@ namespace PCCP
             for (i = 1; i <= 15; i++)      // 1 to 15 rings
             {
                 dr = dt.NewRow();
-                dr["Value"] = i + 1;
+                dr["Value"] = i;
                 dr["Display"] = String.Format("Answer after {0} rings", i);
                 dt.Rows.Add(dr);
             }
