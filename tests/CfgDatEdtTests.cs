@@ -128,8 +128,7 @@ namespace PCCP.Tests
 				f.Show();
 				TextBoxEx box = f.ctrlSystem.txtPrefix1;
 				Clipboard.SetText("9,p-1");
-				var m = Message.Create(box.Handle, 0x0302, IntPtr.Zero, IntPtr.Zero);	// WM_PASTE
-				typeof(TextBoxEx).GetMethod("WndProc", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(box, new object[] { m });
+				Ui.Call(box, "WndProc", Message.Create(box.Handle, 0x0302, IntPtr.Zero, IntPtr.Zero));	// WM_PASTE
 				Assert.Equal("9P1", box.Text);		// the box is upper case
 			}
 		}
