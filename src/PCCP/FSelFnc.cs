@@ -427,15 +427,15 @@ namespace PCCP
 				offsLen = 1;
 			}
 
-			Module1.memset(&Rs232c->sOrigRcvData[0], 0x00, 4274);
+			Module1.memset(&Rs232c->sOrigRcvData[0], 0x00, RS232C.ORIG_SIZE);
 
 			int iLengB = 2;
 			Rs232c->sOrigRcvData[0] = Rs232c->sRecvData[0];
 			Rs232c->sOrigRcvData[1] = tmpChr;                            /* パケットシーケンス番号取得 */
 
-			// Stops at 4274 decoded bytes, the size of the buffer cleared above. A trailing 0x1A
-			// with nothing after it is dropped.
-			for (int iLengA = 2 + offsLen; iLengA < Rs232c->iRecvLength && iLengB < 4274; ++iLengA)
+			// Stops at RS232C.ORIG_SIZE decoded bytes, the size of the buffer cleared above. A
+			// trailing 0x1A with nothing after it is dropped.
+			for (int iLengA = 2 + offsLen; iLengA < Rs232c->iRecvLength && iLengB < RS232C.ORIG_SIZE; ++iLengA)
 			{
 				byte lpDestChar = Rs232c->sRecvData[iLengA];
 				if (lpDestChar == 0x1A)
