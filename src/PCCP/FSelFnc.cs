@@ -330,8 +330,7 @@ namespace PCCP
 				iTempChar = (ushort) (((iCrcValue ^ (inData[iNum] >> 4)) & 0xF)); /*  EXOR CRC, INPUT DATA/16      */
 				iCrcValue = (ushort) ((((ushort) (iCrcValue >> 4)) ^ (iTempChar * 0x1081))); /*  CRC_-G4 CALCULATION,+ SHIFT  */
 			}
-			ushort result = iCrcValue;
-			return result;
+			return iCrcValue;
 		}
 
 		/// <summary>
@@ -394,8 +393,8 @@ namespace PCCP
 				case 2:
 				case 3:
 				case 26:
-					*((sbyte*) destChar) = 0x1A;
-					*((sbyte*) (destChar + 1)) = (sbyte) (srcChar ^ 0xFF);
+					*destChar = 0x1A;
+					*(destChar + 1) = (byte) (srcChar ^ 0xFF);
 					Result = 2;
 					break;
 				default:
@@ -422,8 +421,7 @@ namespace PCCP
 			tmpChr = Rs232c->sRecvData[1];
 			if (tmpChr == 0x1A)
 			{
-				int idx = 2;
-				tmpChr = (byte) (Rs232c->sRecvData[idx] ^ 0xFF);
+				tmpChr = (byte) (Rs232c->sRecvData[2] ^ 0xFF);
 				offsLen = 1;
 			}
 
@@ -513,8 +511,7 @@ namespace PCCP
 				Rs232c->iComFileHandle = -1;
 			}
 
-			object[] temp_Args = new object[0] ;;
-			LogMsg = string.Format("Abnormal Abort !", temp_Args);
+			LogMsg = string.Format("Abnormal Abort !");
 			LogDisp(LogMsg);
 		}
 
@@ -602,7 +599,7 @@ namespace PCCP
 					{
 						break;
 					}
-					*((sbyte*) (destData + dLeng)) = (sbyte) (srcData[sLeng] ^ 0xFF);
+					*(destData + dLeng) = (byte) (srcData[sLeng] ^ 0xFF);
 				}
 				else
 				{
@@ -1265,7 +1262,7 @@ namespace PCCP
 
 			bEdit = true;
 			Module1.AddCmbItems(cmbKind, 0, "PN", "N");
-			cmbKind.SelectedValue = (object) Module1.g_intKind;
+			cmbKind.SelectedValue = Module1.g_intKind;
 			bEdit = false;
 
 			DispIcon();
@@ -1282,7 +1279,7 @@ namespace PCCP
 			clsCmn.Close();
 			if (clsCmn != null)
 			{
-				((IDisposable) clsCmn).Dispose();
+				clsCmn.Dispose();
 				clsCmn = null;
 			}
 		}
