@@ -435,17 +435,17 @@ namespace PCCP
 			// trailing 0x1A with nothing after it is dropped.
 			for (int iLengA = 2 + offsLen; iLengA < Rs232c->iRecvLength && iLengB < RS232C.ORIG_SIZE; ++iLengA)
 			{
-				byte lpDestChar = Rs232c->sRecvData[iLengA];
-				if (lpDestChar == 0x1A)
+				byte destChar = Rs232c->sRecvData[iLengA];
+				if (destChar == 0x1A)
 				{
 					++iLengA;
 					if (iLengA >= Rs232c->iRecvLength)
 					{
 						break;
 					}
-					lpDestChar = (byte) (Rs232c->sRecvData[iLengA] ^ 0xFF);
+					destChar = (byte) (Rs232c->sRecvData[iLengA] ^ 0xFF);
 				}
-				Rs232c->sOrigRcvData[iLengB] = lpDestChar;
+				Rs232c->sOrigRcvData[iLengB] = destChar;
 				++iLengB;
 			}
 			Rs232c->iRecvHkDataLength = iLengB;
