@@ -33,31 +33,31 @@ namespace PCCP
 
         unsafe static internal CFileOp* ResetFileOperation(CFileOp* fileOp)
         {
-            *(int*)fileOp = 0;
+            fileOp->hFile = 0;
             return fileOp;
         }
 
 
         unsafe static internal void CloseFileHandle(CFileOp* fileOp)
         {
-            if (*(int*)fileOp != 0) {
-                CloseHandle(*(int*)fileOp);
-                *(int*)fileOp = 0;
+            if (fileOp->hFile != 0) {
+                CloseHandle(fileOp->hFile);
+                fileOp->hFile = 0;
             }
         }
 
         unsafe static internal int OpenFileReadWrite(CFileOp* fileOp, sbyte* pFileName)
         {
             int result;
-            if (*(int*)fileOp != 0) result = 1;
+            if (fileOp->hFile != 0) result = 1;
             else {
-                *(int*)fileOp = CreateFileA(pFileName, 0b11000000000000000000000000000000u, 0, 0, 3, 128u, 0);
-                if (*(int*)fileOp == -1) {
-                    *(int*)fileOp = 0;
+                fileOp->hFile = CreateFileA(pFileName, 0b11000000000000000000000000000000u, 0, 0, 3, 128u, 0);
+                if (fileOp->hFile == -1) {
+                    fileOp->hFile = 0;
                     result = 0;
                 }
                 else {
-                    SetFilePointer(*(int*)fileOp, 0, 0, 0);
+                    SetFilePointer(fileOp->hFile, 0, 0, 0);
                     result = 1;
                 }
             }
@@ -67,10 +67,10 @@ namespace PCCP
         unsafe static internal int CloseFileIfOpen(CFileOp* fileOp)
         {
             int result;
-            if (*(int*)fileOp == 0) result = 0;
+            if (fileOp->hFile == 0) result = 0;
             else {
-                CloseHandle(*(int*)fileOp);
-                *(int*)fileOp = 0;
+                CloseHandle(fileOp->hFile);
+                fileOp->hFile = 0;
                 result = 1;
             }
             return result;
@@ -80,11 +80,11 @@ namespace PCCP
         unsafe static internal int CreateFileTruncate(CFileOp* fileOp, sbyte* pFileName)
         {
             int result;
-            if (*(int*)fileOp != 0) result = 0;
+            if (fileOp->hFile != 0) result = 0;
             else {
-                *(int*)fileOp = CreateFileA(pFileName, 0b11000000000000000000000000000000u, 0, 0, 2, 128u, 0);
-                if (*(int*)fileOp == -1) {
-                    *(int*)fileOp = 0;
+                fileOp->hFile = CreateFileA(pFileName, 0b11000000000000000000000000000000u, 0, 0, 2, 128u, 0);
+                if (fileOp->hFile == -1) {
+                    fileOp->hFile = 0;
                     result = 0;
                 }
                 else result = 1;
@@ -94,29 +94,28 @@ namespace PCCP
 
         unsafe static internal void RewindFile(CFileOp* fileOp)
         {
-            if (*(int*)fileOp == 0) return;
-            SetFilePointer(*(int*)fileOp, 0, 0, 0);
+            if (fileOp->hFile == 0) return;
+            SetFilePointer(fileOp->hFile, 0, 0, 0);
         }
 
         unsafe static internal void SeekFileByOffset(CFileOp* fileOp, int lDistance)
         {
-            if (*(int*)fileOp == 0) return;
-            SetFilePointer(*(int*)fileOp, lDistance, 0, 1);
+            if (fileOp->hFile == 0) return;
+            SetFilePointer(fileOp->hFile, lDistance, 0, 1);
         }
 
         unsafe static internal int DeleteFileByName(CFileOp* fileOp, sbyte* pFileName)
         {
-            int result = DeleteFileA(pFileName);
-            return result;
+            return DeleteFileA(pFileName);
         }
 
 
         unsafe static internal int GetFileLength(CFileOp* fileOp, uint* dwSize)
         {
             int result;
-            if (*(int*)fileOp == 0) result = 0;
+            if (fileOp->hFile == 0) result = 0;
             else {
-                *(int*)dwSize = (int)GetFileSize(*(int*)fileOp, 0);
+                *dwSize = GetFileSize(fileOp->hFile, 0);
                 result = 1;
             }
             return result;
@@ -125,18 +124,16 @@ namespace PCCP
 
         unsafe static internal int SendMessage(WindowHandle* hWnd, uint Msg, uint wParam, int lParam)
         {
-            int result = SendMessageW(hWnd, Msg, wParam, lParam);
-            return result;
+            return SendMessageW(hWnd, Msg, wParam, lParam);
         }
 
         unsafe static internal bool CheckEventLog(st_EVENT_LOG* pEvt)
         {
             bool isValid;
             int eventType, subCode;
-            byte dby = *(byte*)pEvt;
-            subCode = *((byte*)pEvt + 1);
+            subCode = pEvt->bSub;
             isValid = false;
-            eventType = (int)dby;
+            eventType = pEvt->bType;
             switch (eventType)
             {
                 case 0:
@@ -192,7 +189,7 @@ namespace PCCP
             cmbBox.ValueMember = "Value";
             cmbBox.DisplayMember = "Display";
             cmbBox.DataSource = dt;
-            cmbBox.SelectedValue = (object)1;
+            cmbBox.SelectedValue = 1;
         }
 
         static internal void AddCmbMonth(ComboBox cmbBox)
@@ -219,7 +216,7 @@ namespace PCCP
             cmbBox.ValueMember = "Value";
             cmbBox.DisplayMember = "Display";
             cmbBox.DataSource = dt;
-            cmbBox.SelectedValue = (object)1;
+            cmbBox.SelectedValue = 1;
         }
 
 
@@ -264,7 +261,7 @@ namespace PCCP
             cmbBox.ValueMember = "Value";
             cmbBox.DisplayMember = "Display";
             cmbBox.DataSource = dt;
-            cmbBox.SelectedValue = (object)1;
+            cmbBox.SelectedValue = 1;
         }
 
         static internal void AddCmbDactRing(ComboBox cmbBox)
@@ -295,7 +292,7 @@ namespace PCCP
             cmbBox.ValueMember = "Value";
             cmbBox.DisplayMember = "Display";
             cmbBox.DataSource = dt;
-            cmbBox.SelectedValue = (object)0;
+            cmbBox.SelectedValue = 0;
         }
         //END Function AddCmbDactRing
 
@@ -321,7 +318,7 @@ namespace PCCP
             cmbBox.ValueMember = "Value";
             cmbBox.DisplayMember = "Display";
             cmbBox.DataSource = dt;
-            cmbBox.SelectedValue = (object)intFirst;
+            cmbBox.SelectedValue = intFirst;
         }
 
         /// <summary>
@@ -470,10 +467,7 @@ namespace PCCP
 
         static internal int ConvBcdToInt(Byte bytValue)
         {
-            {
-                int intRet = ((bytValue >> 4 & 15) * 10) + (bytValue & 15);
-                return intRet;
-            }
+            return ((bytValue >> 4 & 15) * 10) + (bytValue & 15);
         }
 
         static internal Byte ConvIntToBcd(int intValue)
@@ -483,20 +477,14 @@ namespace PCCP
 
         static internal UInt16 SwapShort(UInt16 shtVal)
         {
-            UInt16 result;
-            Int16 swapped = (short)((int)shtVal << 8 | (int)(shtVal >> 8) & 255);
-            result = (UInt16)swapped;
-            return result;
+            return (UInt16)(shtVal << 8 | shtVal >> 8 & 255);
         }
 
 
 
         static internal UInt32 SwapInt(UInt32 intVal)
         {
-            UInt32 result;
-            Int32 swapped = (int)intVal << 24 | (int)intVal << 8 & 16711680 | (int)(intVal >> 8) & 65280 | (int)(intVal >> 24) & 255;
-            result = (uint)swapped;
-            return result;
+            return intVal << 24 | intVal << 8 & 16711680 | intVal >> 8 & 65280 | intVal >> 24 & 255;
         }
 
         static internal int ConvStrToInt(string strVal)
@@ -741,7 +729,7 @@ namespace PCCP
                     return false;
                 }
                 comKey = pccpKey.OpenSubKey("COM", true);
-                comKey.SetValue("PORT", (Object)intPortNo, RegistryValueKind.DWord);
+                comKey.SetValue("PORT", intPortNo, RegistryValueKind.DWord);
             }
             catch (Exception ex)
             {
