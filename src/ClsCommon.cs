@@ -132,15 +132,13 @@ public unsafe class ClsCommon : IDisposable
         uint result;
         if (*(int*)hMut == 0)
         {
-            uint lastError = Module1.GetLastError();
-            result = lastError;
+            result = Module1.GetLastError();
         }
         else
         {
             if (Module1.WaitForSingleObject(*(int*)hMut, uint.MaxValue) == uint.MaxValue)
             {
-                uint lastError = Module1.GetLastError();
-                result = lastError;
+                result = Module1.GetLastError();
             }
             else
             {
@@ -155,8 +153,7 @@ public unsafe class ClsCommon : IDisposable
         uint result;
         if (Module1.ReleaseMutex(*(int*)hMut) == 0)
         {
-            uint lastError = Module1.GetLastError();
-            result = lastError;
+            result = Module1.GetLastError();
         }
         else
         {

@@ -156,7 +156,7 @@ namespace PCCP
 			Module1.AddCmbPortNo(cmbPort);
 			if (Module1.GetPortNo(&intPortNo))
 			{
-				cmbPort.SelectedValue = (object) intPortNo;
+				cmbPort.SelectedValue = intPortNo;
 			}
 		}
 
