@@ -51,7 +51,7 @@ namespace PCCP
             int result;
             if (fileOp->hFile != 0) result = 1;
             else {
-                fileOp->hFile = CreateFileA(pFileName, 0b11000000000000000000000000000000u, 0, 0, 3, 128u, 0);
+                fileOp->hFile = CreateFileA(pFileName, 0xC0000000u, 0, 0, 3, 128u, 0);
                 if (fileOp->hFile == -1) {
                     fileOp->hFile = 0;
                     result = 0;
@@ -82,7 +82,7 @@ namespace PCCP
             int result;
             if (fileOp->hFile != 0) result = 0;
             else {
-                fileOp->hFile = CreateFileA(pFileName, 0b11000000000000000000000000000000u, 0, 0, 2, 128u, 0);
+                fileOp->hFile = CreateFileA(pFileName, 0xC0000000u, 0, 0, 2, 128u, 0);
                 if (fileOp->hFile == -1) {
                     fileOp->hFile = 0;
                     result = 0;
