@@ -147,9 +147,9 @@ namespace PCCP
 		}
 		#endregion
 
-        protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool e)
+        protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
 		{
-			if( e )
+			if( disposing )
 			{
 				try
 				{
@@ -1203,8 +1203,8 @@ namespace PCCP
 			ListViewItemEx lstItem;
 			// The buffers are reused for every row; this depends on the ListViewItemEx constructor
 			// not keeping the arrays it is given.
-			string[] talkLine = new string[lstEventAll.Columns.Count];
-			string[] stateImageLine = new string[3];
+			string[] arrSubItem = new string[lstEventAll.Columns.Count];
+			string[] arrTextItem = new string[3];
 
 			lstItem = null;
 
@@ -1217,12 +1217,12 @@ namespace PCCP
 				{
 					for (j = 0; j < lstEventAll.Columns.Count; j++)
 					{
-						talkLine[j] = lstItem.SubItems[j].Text;
+						arrSubItem[j] = lstItem.SubItems[j].Text;
 					}
-					// Copying into the three-element stateImageLine throws if an item's
+					// Copying into the three-element arrTextItem throws if an item's
 					// TextItemArray has more than three entries.
-					Array.Copy(lstItem.TextItemArray, stateImageLine, lstItem.TextItemArray.Length);
-					lstEvent.Items.Add(new ListViewItemEx(talkLine, stateImageLine));
+					Array.Copy(lstItem.TextItemArray, arrTextItem, lstItem.TextItemArray.Length);
+					lstEvent.Items.Add(new ListViewItemEx(arrSubItem, arrTextItem));
 				}
 			}
 		}
@@ -1231,17 +1231,17 @@ namespace PCCP
 		{
 			Int32 iCls;
 			Boolean bRet;
-			string strTime;
+			string strTo;
 			Int32 iSrc;
 			Int32 iSub;
 
-			string strTime1 = null;
+			string strRowTime = null;
 			bool bMenu;
 			bool bTime;
-			string strTime2 = null;
-			DateTime dtTime1;
+			string strFrom = null;
+			DateTime dtRowTime;
 
-			strTime = null;
+			strTo = null;
 			bMenu = false;
 			bTime = false;
 
@@ -1251,7 +1251,7 @@ namespace PCCP
 			iSrc = Module1.ConvStrToInt(lstItem[0]);
 			iSub = Module1.ConvStrToInt(lstItem[1]);
 			iCls = Module1.ConvStrToInt(lstItem[2]);
-			strTime1 = lstItem.SubItems[1].Text;
+			strRowTime = lstItem.SubItems[1].Text;
 			// Only one of All, Alarm, Trouble and Verify is meant to be checked at a time, as the
 			// handlers below enforce. If none is checked, bMenu stays false and every row is
 			// hidden.
@@ -1298,10 +1298,10 @@ namespace PCCP
 			{
 				// The bounds are formatted to whole seconds as the rows are, and all three are read
 				// back as dates, so the order holds across a year end. Both bounds are inclusive.
-				strTime2 = String.Format("{0:MM/dd/yyyy HH:mm:ss}", dtFrom);
-				strTime = String.Format("{0:MM/dd/yyyy HH:mm:ss}", dtTo);
-				dtTime1 = DateTime.ParseExact(strTime1, "MM/dd/yyyy HH:mm:ss", null);
-				if (dtTime1 >= DateTime.ParseExact(strTime2, "MM/dd/yyyy HH:mm:ss", null) && dtTime1 <= DateTime.ParseExact(strTime, "MM/dd/yyyy HH:mm:ss", null))
+				strFrom = String.Format("{0:MM/dd/yyyy HH:mm:ss}", dtFrom);
+				strTo = String.Format("{0:MM/dd/yyyy HH:mm:ss}", dtTo);
+				dtRowTime = DateTime.ParseExact(strRowTime, "MM/dd/yyyy HH:mm:ss", null);
+				if (dtRowTime >= DateTime.ParseExact(strFrom, "MM/dd/yyyy HH:mm:ss", null) && dtRowTime <= DateTime.ParseExact(strTo, "MM/dd/yyyy HH:mm:ss", null))
 				{
 					bTime = true;
 				}
@@ -2275,11 +2275,11 @@ namespace PCCP
 			int bdy_line;
 			float cl_pos;
 			float wl_pos;
-			RectangleF RectF7;
-			RectangleF RectF8;
-			RectangleF RectF9;
-			RectangleF RectFA;
-			RectangleF RectFB;
+			RectangleF rectClass;
+			RectangleF rectStatus;
+			RectangleF rectDevMsg;
+			RectangleF rectAddress;
+			RectangleF rectNote;
 
 			lstitem = null;
 
@@ -2405,16 +2405,16 @@ namespace PCCP
 				g.DrawString(lstitem.SubItems[1].Text.Substring(0, 10), font, br, x0_pos, cl_pos + 3.7F * cnt + 0.5F);
 				g.DrawString(lstitem.SubItems[1].Text.Substring(11), font, br, x0_pos, cl_pos + 3.7F * (cnt + 1) + 0.5F);
 				// Main Message
-				RectF7 = new RectangleF(x2_pos, cl_pos + 3.7F * cnt + 0.5F, x3_pos - x2_pos, 7.4F);
-				g.DrawString(lstitem.SubItems[2].Text, font, br, RectF7);
-				RectF8 = new RectangleF(x3_pos, cl_pos + 3.7F * cnt + 0.5F, x4_pos - x3_pos, 7.4F);
-				g.DrawString(lstitem.SubItems[3].Text, font, br, RectF8);
-				RectF9 = new RectangleF(x4_pos, cl_pos + 3.7F * cnt + 0.5F, x5_pos - x4_pos, 7.4F);
-				g.DrawString(lstitem.SubItems[4].Text, font, br, RectF9);
-				RectFA = new RectangleF(x5_pos, cl_pos + 3.7F * cnt + 0.5F, x6_pos - x5_pos, 7.4F);
-				g.DrawString(lstitem.SubItems[5].Text, font, br, RectFA);
-				RectFB = new RectangleF(x6_pos, cl_pos + 3.7F * cnt + 0.5F, x7_pos - x6_pos, 7.4F);
-				g.DrawString(lstitem.SubItems[6].Text, font, br, RectFB);
+				rectClass = new RectangleF(x2_pos, cl_pos + 3.7F * cnt + 0.5F, x3_pos - x2_pos, 7.4F);
+				g.DrawString(lstitem.SubItems[2].Text, font, br, rectClass);
+				rectStatus = new RectangleF(x3_pos, cl_pos + 3.7F * cnt + 0.5F, x4_pos - x3_pos, 7.4F);
+				g.DrawString(lstitem.SubItems[3].Text, font, br, rectStatus);
+				rectDevMsg = new RectangleF(x4_pos, cl_pos + 3.7F * cnt + 0.5F, x5_pos - x4_pos, 7.4F);
+				g.DrawString(lstitem.SubItems[4].Text, font, br, rectDevMsg);
+				rectAddress = new RectangleF(x5_pos, cl_pos + 3.7F * cnt + 0.5F, x6_pos - x5_pos, 7.4F);
+				g.DrawString(lstitem.SubItems[5].Text, font, br, rectAddress);
+				rectNote = new RectangleF(x6_pos, cl_pos + 3.7F * cnt + 0.5F, x7_pos - x6_pos, 7.4F);
+				g.DrawString(lstitem.SubItems[6].Text, font, br, rectNote);
 
 				bdy_line += 1;
 				cnt += 2;
