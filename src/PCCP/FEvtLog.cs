@@ -168,28 +168,16 @@ namespace PCCP
 
 		private void DisposeComponents()
 		{
-            if ((((this).components) != (null)))
+            if (this.components != null)
             {
-				((System.IDisposable)((this).components)).Dispose();
+				this.components.Dispose();
             }
 			return;
 		}
 
 		private void InitializeComponent()
 		{
-			System.ComponentModel.ComponentResourceManager resources = null;
-			System.Windows.Forms.ToolStripItem[] toolItems = null;
-			System.Windows.Forms.ToolStripItem[] menuItems = null;
-			System.Windows.Forms.ToolStripItem[] fileItems = null;
-			System.Windows.Forms.ToolStripItem[] editItems = null;
-			System.Windows.Forms.ToolStripItem[] filterItems = null;
-			System.Windows.Forms.ToolStripItem[] columnItems = null;
-			System.Windows.Forms.ToolStripItem[] viewItems = null;
-			System.Windows.Forms.ToolStripItem[] helpItems = null;
-			System.Windows.Forms.ToolStripItem[] statusItems = null;
-			System.Windows.Forms.ColumnHeader[] eventColumns = null;
-			System.Windows.Forms.ColumnHeader[] eventAllColumns = null;
-			resources = new System.ComponentModel.ComponentResourceManager(typeof(FEvtLog));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FEvtLog));
 			this.tolStrip = new System.Windows.Forms.ToolStrip();
 			this.tsbOpen = new System.Windows.Forms.ToolStripButton();
 			this.tsbSave = new System.Windows.Forms.ToolStripButton();
@@ -280,7 +268,7 @@ namespace PCCP
 			// tolStrip
 			// 
 			this.tolStrip.BackColor = System.Drawing.SystemColors.Control;
-			toolItems = new System.Windows.Forms.ToolStripItem[]
+			this.tolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[]
 			{
 				this.tsbOpen,
 				this.tsbSave,
@@ -304,8 +292,7 @@ namespace PCCP
 				this.toolStripSeparator4,
 				this.tsbPrint,
 				this.tsbAbout
-			};
-			this.tolStrip.Items.AddRange(toolItems);
+			});
 			this.tolStrip.Location = new System.Drawing.Point(0, 24);
 			this.tolStrip.Name = "tolStrip";
 			this.tolStrip.Size = new System.Drawing.Size(792, 25);
@@ -524,7 +511,7 @@ namespace PCCP
 			// menuStrip1
 			// 
 			this.menuStrip1.BackColor = System.Drawing.SystemColors.MenuBar;
-			menuItems = new System.Windows.Forms.ToolStripItem[]
+			this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[]
 			{
 				this.fileToolStripMenuItem,
 				this.editToolStripMenuItem,
@@ -532,8 +519,7 @@ namespace PCCP
 				this.oprerationToolStripMenuItem,
 				this.viewToolStripMenuItem,
 				this.helpToolStripMenuItem
-			};
-			this.menuStrip1.Items.AddRange(menuItems);
+			});
 			this.menuStrip1.Location = new System.Drawing.Point(0, 0);
 			this.menuStrip1.Name = "menuStrip1";
 			this.menuStrip1.Size = new System.Drawing.Size(792, 24);
@@ -542,7 +528,7 @@ namespace PCCP
 			// 
 			// fileToolStripMenuItem
 			// 
-			fileItems = new System.Windows.Forms.ToolStripItem[]
+			this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[]
 			{
 				this.tsmOpen,
 				this.tsmSave,
@@ -551,8 +537,7 @@ namespace PCCP
 				this.tsmPrint,
 				this.toolStripSeparator7,
 				this.tsmExit
-			};
-			this.fileToolStripMenuItem.DropDownItems.AddRange(fileItems);
+			});
 			this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
 			this.fileToolStripMenuItem.Size = new System.Drawing.Size(36, 20);
 			this.fileToolStripMenuItem.Text = "&File";
@@ -612,11 +597,10 @@ namespace PCCP
 			// 
 			// editToolStripMenuItem
 			// 
-			editItems = new System.Windows.Forms.ToolStripItem[]
+			this.editToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[]
 			{
 				this.tsmCopy
-			};
-			this.editToolStripMenuItem.DropDownItems.AddRange(editItems);
+			});
 			this.editToolStripMenuItem.Name = "editToolStripMenuItem";
 			this.editToolStripMenuItem.Size = new System.Drawing.Size(37, 20);
 			this.editToolStripMenuItem.Text = "&Edit";
@@ -632,7 +616,7 @@ namespace PCCP
 			// 
 			// coloumnToolStripMenuItem
 			// 
-			filterItems = new System.Windows.Forms.ToolStripItem[]
+			this.coloumnToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[]
 			{
 				this.tsmAll,
 				this.tsmAlarm,
@@ -641,8 +625,7 @@ namespace PCCP
 				this.toolStripSeparator5,
 				this.tsmTime,
 				this.tsmChange
-			};
-			this.coloumnToolStripMenuItem.DropDownItems.AddRange(filterItems);
+			});
 			this.coloumnToolStripMenuItem.Name = "coloumnToolStripMenuItem";
 			this.coloumnToolStripMenuItem.Size = new System.Drawing.Size(44, 20);
 			this.coloumnToolStripMenuItem.Text = "Fil&ter";
@@ -709,7 +692,7 @@ namespace PCCP
 			// 
 			// oprerationToolStripMenuItem
 			// 
-			columnItems = new System.Windows.Forms.ToolStripItem[]
+			this.oprerationToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[]
 			{
 				this.tsmDefault,
 				this.tsmTitle,
@@ -717,8 +700,7 @@ namespace PCCP
 				this.toolStripSeparator10,
 				this.tsmSelect,
 				this.tsmDisplay
-			};
-			this.oprerationToolStripMenuItem.DropDownItems.AddRange(columnItems);
+			});
 			this.oprerationToolStripMenuItem.Name = "oprerationToolStripMenuItem";
 			this.oprerationToolStripMenuItem.Size = new System.Drawing.Size(55, 20);
 			this.oprerationToolStripMenuItem.Text = "&Column";
@@ -776,12 +758,11 @@ namespace PCCP
 			// 
 			// viewToolStripMenuItem
 			// 
-			viewItems = new System.Windows.Forms.ToolStripItem[]
+			this.viewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[]
 			{
 				this.tsmToolbar,
 				this.tsmStatusbar
-			};
-			this.viewToolStripMenuItem.DropDownItems.AddRange(viewItems);
+			});
 			this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
 			this.viewToolStripMenuItem.Size = new System.Drawing.Size(42, 20);
 			this.viewToolStripMenuItem.Text = "&View";
@@ -810,11 +791,10 @@ namespace PCCP
 			// 
 			// helpToolStripMenuItem
 			// 
-			helpItems = new System.Windows.Forms.ToolStripItem[]
+			this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[]
 			{
 				this.tsmAbout
-			};
-			this.helpToolStripMenuItem.DropDownItems.AddRange(helpItems);
+			});
 			this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
 			this.helpToolStripMenuItem.Size = new System.Drawing.Size(40, 20);
 			this.helpToolStripMenuItem.Text = "&Help";
@@ -829,7 +809,7 @@ namespace PCCP
 			// 
 			// lstEvent
 			// 
-			eventColumns = new System.Windows.Forms.ColumnHeader[]
+			this.lstEvent.Columns.AddRange(new System.Windows.Forms.ColumnHeader[]
 			{
 				this.colNo,
 				this.colDateTime,
@@ -838,8 +818,7 @@ namespace PCCP
 				this.colDevMsg,
 				this.colAddress,
 				this.colNote
-			};
-			this.lstEvent.Columns.AddRange(eventColumns);
+			});
 			this.lstEvent.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.lstEvent.FullRowSelect = true;
 			this.lstEvent.Location = new System.Drawing.Point(0, 49);
@@ -885,13 +864,12 @@ namespace PCCP
 			// 
 			// stsStrip
 			// 
-			statusItems = new System.Windows.Forms.ToolStripItem[]
+			this.stsStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[]
 			{
 				this.tlsInfo,
 				this.tlsPN,
 				this.tlsN
-			};
-			this.stsStrip.Items.AddRange(statusItems);
+			});
 			this.stsStrip.Location = new System.Drawing.Point(0, 544);
 			this.stsStrip.Name = "stsStrip";
 			this.stsStrip.Size = new System.Drawing.Size(792, 22);
@@ -945,7 +923,7 @@ namespace PCCP
 			// 
 			// lstEventAll
 			// 
-			eventAllColumns = new System.Windows.Forms.ColumnHeader[]
+			this.lstEventAll.Columns.AddRange(new System.Windows.Forms.ColumnHeader[]
 			{
 				this.columnHeader1,
 				this.columnHeader2,
@@ -954,8 +932,7 @@ namespace PCCP
 				this.columnHeader5,
 				this.columnHeader6,
 				this.columnHeader10
-			};
-			this.lstEventAll.Columns.AddRange(eventAllColumns);
+			});
 			this.lstEventAll.Location = new System.Drawing.Point(300, 76);
 			this.lstEventAll.Name = "lstEventAll";
 			this.lstEventAll.Size = new System.Drawing.Size(460, 276);
@@ -1063,7 +1040,6 @@ namespace PCCP
 		private System.Boolean ExecPrint()
 		{
 			Boolean bRet = false;
-			Exception ex = null;
 
 			// The form is disabled while printing so no filter or column change alters lstPrint
 			// during a job; finally turns it back on on every path, including the early return.
@@ -1075,9 +1051,8 @@ namespace PCCP
 				{
 					PrintPage();
 				}
-				catch (Exception ex1)
+				catch (Exception ex)
 				{
-					ex = ex1;
 					MessageBox.Show(ex.Message, "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return false;
 				}
@@ -1905,7 +1880,6 @@ namespace PCCP
 		{
 			Boolean bChk = true;
 			FDlgTimFlt df = null;
-			Exception ex = null;
 
 			try
 			{
@@ -1924,9 +1898,8 @@ namespace PCCP
 					}
 				}
 			}
-			catch (Exception ex1)
+			catch (Exception ex)
 			{
-				ex = ex1;
 				MessageBox.Show(ex.Message, "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
@@ -2148,7 +2121,6 @@ namespace PCCP
 
 		private void tsmAbout_Click(Object sender, EventArgs e)
 		{
-			Exception ex = null;
 			FDlgVersion dv = null;
 
 			if (bEvent)
@@ -2163,9 +2135,8 @@ namespace PCCP
 					dv = new FDlgVersion();
 					dv.ShowDialog();
 				}
-				catch (Exception ex1)
+				catch (Exception ex)
 				{
-					ex = ex1;
 					MessageBox.Show(ex.Message, "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
