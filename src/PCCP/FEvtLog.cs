@@ -147,7 +147,7 @@ namespace PCCP
 		}
 		#endregion
 
-        protected override void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        protected override void Dispose(bool disposing)
 		{
 			if( disposing )
 			{
