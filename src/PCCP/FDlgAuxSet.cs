@@ -135,8 +135,7 @@ namespace PCCP
             {
                 if (this.arr_strBlank[num2].Trim() != "")
                 {
-                    char[] separator = new char[] { '\t' };
-                    strArray = this.arr_strBlank[num2].Split(separator);
+                    strArray = this.arr_strBlank[num2].Split(new char[] { '\t' });
                     right = Module1.ConvStrToInt(strArray[1]);
                     if ((right >= 6) && (right <= 8))
                     {
@@ -193,10 +192,8 @@ namespace PCCP
             int num = 0;
             this.cmbAuxPower.SelectedIndex = -1;
             this.cmbClass.SelectedIndex = -1;
-            decimal num2 = num;
-            this.nudSoak.Value = num2;
-            num2 = num;
-            this.nudDelay.Value = num2;
+            this.nudSoak.Value = num;
+            this.nudDelay.Value = num;
             this.txtDevMsg1.Text = "";
             this.txtDevMsg2.Text = "";
             this.chkDrill.Checked = false;
@@ -337,14 +334,10 @@ namespace PCCP
                 this.arr_nudActZone[i].Text = "1";
                 this.arr_nudActZone[i].Enabled = false;
             }
-            decimal num2 = num;
-            this.nudSoak.Minimum = num2;
-            num2 = num;
-            this.nudDelay.Minimum = num2;
-            num2 = num;
-            this.nudSoak.Value = num2;
-            num2 = num;
-            this.nudDelay.Value = num2;
+            this.nudSoak.Minimum = num;
+            this.nudDelay.Minimum = num;
+            this.nudSoak.Value = num;
+            this.nudDelay.Value = num;
         }
 
         /// <summary>
@@ -1138,8 +1131,7 @@ namespace PCCP
             }
             set
             {
-                int num = value;
-                this.nudDelay.Text = num.ToString();
+                this.nudDelay.Text = value.ToString();
             }
         }
 
@@ -1156,8 +1148,7 @@ namespace PCCP
             }
             set
             {
-                int num = value;
-                this.nudSoak.Text = num.ToString();
+                this.nudSoak.Text = value.ToString();
             }
         }
 
