@@ -80,8 +80,8 @@ namespace PCCP
                 // Window height is recomputed from the placement of the OK button, not taken from
                 // the designer size. The two system metrics are added to give the non-client
                 // height, and 14 pixels of margin are left below the OK button.
-                int num = Module1.GetSystemMetrics(4) + Module1.GetSystemMetrics(8);
-                base.Height = num + (this.btnOK.Bottom + 14);
+                int intHeight = Module1.GetSystemMetrics(4) + Module1.GetSystemMetrics(8);
+                base.Height = intHeight + (this.btnOK.Bottom + 14);
                 // Event handlers do nothing while bDisplay is false. This keeps ClearInput and the
                 // combo setup from running the type and class change logic during construction.
                 this.bDisplay = false;
@@ -124,24 +124,24 @@ namespace PCCP
         /// </summary>
         private void AddCmbDevClassBlank()
         {
-            int num2;
+            int i;
             DataRow row = null;
-            string[] strArray = null;
+            string[] strTxt = null;
             DataTable dataSource = this.cmbClass.DataSource as DataTable;
-            int right = 0;
+            int intBlankClass = 0;
             this.cmbClass.DataSource = null;
             this.cmbClass.Items.Clear();
-            for (num2 = 0; num2 < 8; num2++)
+            for (i = 0; i < 8; i++)
             {
-                if (this.arr_strBlank[num2].Trim() != "")
+                if (this.arr_strBlank[i].Trim() != "")
                 {
-                    strArray = this.arr_strBlank[num2].Split(new char[] { '\t' });
-                    right = Module1.ConvStrToInt(strArray[1]);
-                    if ((right >= 6) && (right <= 8))
+                    strTxt = this.arr_strBlank[i].Split(new char[] { '\t' });
+                    intBlankClass = Module1.ConvStrToInt(strTxt[1]);
+                    if ((intBlankClass >= 6) && (intBlankClass <= 8))
                     {
                         row = dataSource.NewRow();
-                        row["Value"] = Module1.ConvStrToInt(strArray[0]);
-                        row["Display"] = strArray[2];
+                        row["Value"] = Module1.ConvStrToInt(strTxt[0]);
+                        row["Display"] = strTxt[2];
                         dataSource.Rows.Add(row);
                     }
                 }
@@ -156,10 +156,10 @@ namespace PCCP
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            int selectedValue = (int) this.cmbAuxPower.SelectedValue;
+            int intPower = (int) this.cmbAuxPower.SelectedValue;
             // Type value 3 is the only type that requires a classification. For any other type the
             // class combo is disabled and cleared.
-            if ((selectedValue == 3) && (this.cmbClass.SelectedIndex == -1))
+            if ((intPower == 3) && (this.cmbClass.SelectedIndex == -1))
             {
                 MessageBox.Show("Classification is not selected", "PCCP", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
@@ -189,11 +189,11 @@ namespace PCCP
         /// </summary>
         private void ClearInput()
         {
-            int num = 0;
+            int intZero = 0;
             this.cmbAuxPower.SelectedIndex = -1;
             this.cmbClass.SelectedIndex = -1;
-            this.nudSoak.Value = num;
-            this.nudDelay.Value = num;
+            this.nudSoak.Value = intZero;
+            this.nudDelay.Value = intZero;
             this.txtDevMsg1.Text = "";
             this.txtDevMsg2.Text = "";
             this.chkDrill.Checked = false;
@@ -245,8 +245,8 @@ namespace PCCP
         /// </summary>
         private void cmbAuxPower_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            int selectedValue = (int) this.cmbAuxPower.SelectedValue;
-            if ((this.intAuxPowerOld != -1) && (selectedValue != this.intAuxPowerOld))
+            int intPowerNow = (int) this.cmbAuxPower.SelectedValue;
+            if ((this.intAuxPowerOld != -1) && (intPowerNow != this.intAuxPowerOld))
             {
                 if (MessageBox.Show("All the data of this address previously configured will be lost.\nIs it OK?", "PCCP", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No)
                 {
@@ -274,9 +274,9 @@ namespace PCCP
             // The prompt applies only when the type itself is unchanged and a class had already
             // been set. A class change that follows a type change was already confirmed by the
             // type prompt.
-            int selectedValue = (int) this.cmbAuxPower.SelectedValue;
-            int num2 = (int) this.cmbClass.SelectedValue;
-            if (((selectedValue == this.intAuxPowerOld) && (this.intAuxClassOld != -1)) && (num2 != this.intAuxClassOld))
+            int intPowerNow = (int) this.cmbAuxPower.SelectedValue;
+            int intClassNow = (int) this.cmbClass.SelectedValue;
+            if (((intPowerNow == this.intAuxPowerOld) && (this.intAuxClassOld != -1)) && (intClassNow != this.intAuxClassOld))
             {
                 if (MessageBox.Show("All the data of this address previously configured will be lost.\nIs it OK?", "PCCP", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.No)
                 {
@@ -314,7 +314,7 @@ namespace PCCP
         /// </summary>
         private void DisableParam()
         {
-            int num = 0;
+            int intZero = 0;
             this.nudSoak.Enabled = false;
             this.nudDelay.Enabled = false;
             this.txtDevMsg1.Enabled = false;
@@ -334,10 +334,10 @@ namespace PCCP
                 this.arr_nudActZone[i].Text = "1";
                 this.arr_nudActZone[i].Enabled = false;
             }
-            this.nudSoak.Minimum = num;
-            this.nudDelay.Minimum = num;
-            this.nudSoak.Value = num;
-            this.nudDelay.Value = num;
+            this.nudSoak.Minimum = intZero;
+            this.nudDelay.Minimum = intZero;
+            this.nudSoak.Value = intZero;
+            this.nudDelay.Value = intZero;
         }
 
         /// <summary>
@@ -1050,8 +1050,8 @@ namespace PCCP
         {
             get
             {
-                int[] numArray = null;
-                numArray = new int[this.arr_nudActZone.Length];
+                int[] arrActZone = null;
+                arrActZone = new int[this.arr_nudActZone.Length];
                 for (int i = 0; i < this.arr_nudActZone.Length; i++)
                 {
                     if (this.arr_chkActZone[i].Checked)
@@ -1059,19 +1059,19 @@ namespace PCCP
                         int result = 0;
                         if (int.TryParse(this.arr_nudActZone[i].Text, out result))
                         {
-                            numArray[i] = result;
+                            arrActZone[i] = result;
                         }
                         else
                         {
-                            numArray[i] = 0;
+                            arrActZone[i] = 0;
                         }
                     }
                     else
                     {
-                        numArray[i] = 0xffff;
+                        arrActZone[i] = 0xffff;
                     }
                 }
-                return numArray;
+                return arrActZone;
             }
             set
             {

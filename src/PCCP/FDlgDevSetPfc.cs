@@ -386,7 +386,7 @@ namespace PCCP
 
             string[] strTxt1 = null;
             int intBlankClass = 0;
-            int intNaclss = 0;
+            int intSuppClass = 0;
             // Only the first blank entry whose class field is 6 is used. Its value field also
             // counts as a suppression class.
             for (i = 0; i < 8; i++)
@@ -397,15 +397,15 @@ namespace PCCP
                     intBlankClass = Module1.ConvStrToInt(strTxt1[1]);
                     if (intBlankClass == 6)
                     {
-                        intNaclss = int.Parse(strTxt1[0]);
+                        intSuppClass = int.Parse(strTxt1[0]);
                         break;
                     }
                 }
             }
 
-            // If no blank entry has class 6, intNaclss stays 0, so a class of 0 would also match
+            // If no blank entry has class 6, intSuppClass stays 0, so a class of 0 would also match
             // here.
-            if (intNaclss == intClass)
+            if (intSuppClass == intClass)
             {
                 return true;
             }
