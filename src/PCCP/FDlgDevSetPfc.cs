@@ -558,7 +558,7 @@ namespace PCCP
 
                 if (cmbClass.SelectedIndex == -1)
                 {
-                    cmbClass.SelectedValue = (int)34;
+                    cmbClass.SelectedValue = 34;
                 }
 
             }

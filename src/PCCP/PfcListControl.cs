@@ -61,7 +61,6 @@ namespace PCCP
 		/// </summary>
 		private void InitializeComponent()
 		{
-			System.Windows.Forms.ColumnHeader[] colColl=null;
 			this.lstPfc = new PCCP.ListViewEx();
 			this.colAddressPfc = new System.Windows.Forms.ColumnHeader();
 			this.colClassPfc = new System.Windows.Forms.ColumnHeader();
@@ -77,7 +76,7 @@ namespace PCCP
 			// 
 			// lstPfc
 			// 
-			colColl=new ColumnHeader[] {this.colAddressPfc,
+			this.lstPfc.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {this.colAddressPfc,
 														 this.colClassPfc,
 														 this.colDevMsgPfc,
 														 this.colActZone,
@@ -86,8 +85,7 @@ namespace PCCP
 														 this.colNormalPfc,
 														 this.colDrillPfc,
 														 this.colPreSigPfc,
-														 this.colDevPfc};
-			this.lstPfc.Columns.AddRange(colColl);
+														 this.colDevPfc});
 			this.lstPfc.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.lstPfc.FullRowSelect = true;
 			this.lstPfc.HideSelection = false;
