@@ -546,7 +546,7 @@ namespace PCCP
             this.btnCancel.TabIndex = 8;
             this.btnCancel.Text = "Cancel";
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.Click += new System.EventHandler(this.button3_Click);
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnOk
             // 
@@ -888,7 +888,7 @@ namespace PCCP
         /// with ShowDialog without a result leaves DialogResult as Cancel, so callers must test for
         /// OK before reading the properties.
         /// </summary>
-        private void button3_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             this.Close();
         }
