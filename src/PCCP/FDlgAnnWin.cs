@@ -299,13 +299,13 @@ namespace PCCP
         public string p_strDevMsg1
         {
             get { return txtDevMsg1.Text.PadRight(20); }
-            set { txtDevMsg1.Text = value.TrimEnd(new Char[0]); }
+            set { txtDevMsg1.Text = value.TrimEnd(); }
         }
 
         public string p_strDevMsg2
         {
             get { return txtDevMsg2.Text.PadRight(20); }
-            set { txtDevMsg2.Text = value.TrimEnd(new Char[0]); }
+            set { txtDevMsg2.Text = value.TrimEnd(); }
         }
 
         /// <summary>
