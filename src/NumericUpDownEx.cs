@@ -46,19 +46,19 @@ public	class	NumericUpDownEx : NumericUpDown {
 			// Minimum and Maximum become the smallest and largest entries, e.g. {5, 1, 10} gives
 			// 1..10. An empty array gives 0..0.
 			if (value != null) {
-				int	intYosha;
+				int	intIndex;
 				int	intMin = 0;
 				int	intMax = 0;
-				for (intYosha = 0; intYosha < arrInputList.Length; intYosha++) {
-					if (intYosha == 0) {
-						intMin = value[intYosha];
-						intMax = value[intYosha];
+				for (intIndex = 0; intIndex < arrInputList.Length; intIndex++) {
+					if (intIndex == 0) {
+						intMin = value[intIndex];
+						intMax = value[intIndex];
 					}
-					if (value[intYosha] < intMin) {
-						intMin = value[intYosha];
+					if (value[intIndex] < intMin) {
+						intMin = value[intIndex];
 					}
-					if (value[intYosha] > intMax) {
-						intMax = value[intYosha];
+					if (value[intIndex] > intMax) {
+						intMax = value[intIndex];
 					}
 				}
 				this.Minimum = (decimal)intMin;
@@ -198,19 +198,19 @@ public	class	NumericUpDownEx : NumericUpDown {
 	// 状態で示す。リストに現在の入力がない場合は、無視して、上と下に近い値の、
 	// どちらか近い方に調整して、Valueにセットする。
 	private int AdjustValue(bool bUp) {
-		int intYosha;
+		int intIndex;
 		int intValue = (int)this.Value;
 		int intPosition = -1;
 
 		// 現在の値と同じものをリストから探す
-		for (intYosha = 0; intYosha < arrInputList.Length; intYosha++) {
-			if (intValue == arrInputList[intYosha]) {
+		for (intIndex = 0; intIndex < arrInputList.Length; intIndex++) {
+			if (intValue == arrInputList[intIndex]) {
 				if (bUp) {
 					// 上げた位置を返す
-					intPosition = intYosha + 1;
+					intPosition = intIndex + 1;
 				} else {
 					// 下げた位置を返す
-					intPosition = intYosha - 1;
+					intPosition = intIndex - 1;
 				}
 				break;
 			}
@@ -219,12 +219,12 @@ public	class	NumericUpDownEx : NumericUpDown {
 		// 見つからなかった場合
 
 		if (intPosition == -1) {
-			for (intYosha = 0; intYosha < arrInputList.Length - 1; intYosha++) {
-				if (intValue > arrInputList[intYosha] && intValue < arrInputList[intYosha + 1]) {
+			for (intIndex = 0; intIndex < arrInputList.Length - 1; intIndex++) {
+				if (intValue > arrInputList[intIndex] && intValue < arrInputList[intIndex + 1]) {
 					if (bUp) {
-						intPosition = intYosha + 1;
+						intPosition = intIndex + 1;
 					} else {
-						intPosition = intYosha;
+						intPosition = intIndex;
 					}
 					break;
 				}
@@ -245,14 +245,14 @@ public	class	NumericUpDownEx : NumericUpDown {
 	// リストから存在しない値（直接入力などから来た値）に応じて
 	// 位置を取得する
 	private int AdjustValue2() {
-		int intYosha;
+		int intIndex;
 		int intValue = (int)this.Value;
 		int intPosition = -1;
 
 		// 現在の値と同じものをリストから探す
-		for (intYosha = 0; intYosha < arrInputList.Length; intYosha++) {
-			if (intValue == arrInputList[intYosha]) {
-				intPosition = intYosha;
+		for (intIndex = 0; intIndex < arrInputList.Length; intIndex++) {
+			if (intValue == arrInputList[intIndex]) {
+				intPosition = intIndex;
 				break;
 			}
 		}
@@ -262,12 +262,12 @@ public	class	NumericUpDownEx : NumericUpDown {
 			return intPosition;
 		}
 
-		for (intYosha = 0; intYosha < arrInputList.Length - 1; intYosha++) {
-			if (intValue > arrInputList[intYosha] && intValue < arrInputList[intYosha + 1]) {
-				if (intValue - arrInputList[intYosha] > arrInputList[intYosha + 1] - intValue) {
-					intPosition = intYosha + 1;
+		for (intIndex = 0; intIndex < arrInputList.Length - 1; intIndex++) {
+			if (intValue > arrInputList[intIndex] && intValue < arrInputList[intIndex + 1]) {
+				if (intValue - arrInputList[intIndex] > arrInputList[intIndex + 1] - intValue) {
+					intPosition = intIndex + 1;
 				} else {
-					intPosition = intYosha;
+					intPosition = intIndex;
 				}
 				break;
 			}
