@@ -72,7 +72,7 @@ public	class	ListViewEx : ListView {
 
 	protected	override	void WndProc(ref Message m) {
 		MyScrollEventArgs	v_ScrollEventArgs = null;
-		MyScrollEventArgs	m_ScrollEventArgs = null;
+		MyScrollEventArgs	h_ScrollEventArgs = null;
 
 		// The base handler runs first, so the list has already scrolled when Scrolled handlers run
 		// and they see the new position.
@@ -86,12 +86,12 @@ public	class	ListViewEx : ListView {
 			v_ScrollEventArgs.Orientation = ScrollOrientation.VerticalScroll;
 			OnScrolled(v_ScrollEventArgs);
 		} else if (m.Msg == WM_HSCROLL) {
-			m_ScrollEventArgs = new MyScrollEventArgs();
-			m_ScrollEventArgs.Msg = m.Msg;
-			m_ScrollEventArgs.WParam = m.WParam;
-			m_ScrollEventArgs.LParam = m.LParam;
-			m_ScrollEventArgs.Orientation = ScrollOrientation.HorizontalScroll;
-			OnScrolled(m_ScrollEventArgs);
+			h_ScrollEventArgs = new MyScrollEventArgs();
+			h_ScrollEventArgs.Msg = m.Msg;
+			h_ScrollEventArgs.WParam = m.WParam;
+			h_ScrollEventArgs.LParam = m.LParam;
+			h_ScrollEventArgs.Orientation = ScrollOrientation.HorizontalScroll;
+			OnScrolled(h_ScrollEventArgs);
 		}
 	}
 }
