@@ -61,8 +61,8 @@ public	class	NumericUpDownEx : NumericUpDown {
 						intMax = value[intIndex];
 					}
 				}
-				this.Minimum = (decimal)intMin;
-				this.Maximum = (decimal)intMax;
+				this.Minimum = intMin;
+				this.Maximum = intMax;
 			}
 		}
 	}
@@ -126,7 +126,7 @@ public	class	NumericUpDownEx : NumericUpDown {
 				UpdateValue(intPosition);
 				MyUpDownE.Handled = true;
 			} else if (arrInputList == null && (int)Increment != 1) {
-				this.Value = (decimal)AdjustValue4(MyUpDownE.Up);
+				this.Value = AdjustValue4(MyUpDownE.Up);
 				MyUpDownE.Handled = true;
 			}
 		}
@@ -151,7 +151,7 @@ public	class	NumericUpDownEx : NumericUpDown {
 				UpdateValue(intPosition);
 				MyUpDownE.Handled = true;
 			} else if (arrInputList == null && (int)Increment != 1) {
-				this.Value = (decimal)AdjustValue4(MyUpDownE.Up);
+				this.Value = AdjustValue4(MyUpDownE.Up);
 				MyUpDownE.Handled = true;
 			}
 		}
@@ -171,7 +171,7 @@ public	class	NumericUpDownEx : NumericUpDown {
 			intPosition = AdjustValue2();
 			UpdateValue(intPosition);
 		} else {
-			this.Value = (decimal)AdjustValue3();
+			this.Value = AdjustValue3();
 		}
 	}
 
@@ -190,7 +190,7 @@ public	class	NumericUpDownEx : NumericUpDown {
 	// 位置に応じた値に更新する
 	private void UpdateValue(int intPosition) {
 		if (intPosition >= 0 && intPosition < arrInputList.Length) {
-			this.Value = (decimal)arrInputList[intPosition];
+			this.Value = arrInputList[intPosition];
 		}
 	}
 
@@ -279,7 +279,7 @@ public	class	NumericUpDownEx : NumericUpDown {
 		}
 
 		// 上でも見つからなかった場合、MaximumかMinimumかでどちらに近いか調べる
-		if ((decimal)intValue < this.Minimum) {
+		if (intValue < this.Minimum) {
 			return 0;
 		}
 		return arrInputList.Length - 1;
@@ -309,7 +309,7 @@ public	class	NumericUpDownEx : NumericUpDown {
 
 		if (intWork > (int)this.Maximum) {
 			intWork = (int)this.Maximum;
-		} else if ((decimal)intWork < this.Minimum) {
+		} else if (intWork < this.Minimum) {
 			intWork = (int)this.Minimum;
 		}
 
@@ -342,7 +342,7 @@ public	class	NumericUpDownEx : NumericUpDown {
 
 		if (intWork > (int)this.Maximum) {
 			intWork = (int)this.Maximum;
-		} else if ((decimal)intWork < this.Minimum) {
+		} else if (intWork < this.Minimum) {
 			intWork = (int)this.Minimum;
 		}
 
