@@ -163,7 +163,7 @@ public unsafe class ClsCommon : IDisposable
         return result;
     }
 
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    protected virtual void Dispose(bool disposing)
     {
         if (disposing)
         {

@@ -285,7 +285,7 @@ namespace PCCP
             }
         }
 
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        protected override void Dispose(bool disposing)
         {
             if (!disposing)
             {
@@ -1154,12 +1154,10 @@ namespace PCCP
 
         public bool p_bDisable
         {
-            [return: MarshalAs(UnmanagedType.U1)]
             get
             {
                 return this.chkDisable.Checked;
             }
-            [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 this.chkDisable.Checked = value;
@@ -1168,12 +1166,10 @@ namespace PCCP
 
         public bool p_bDrill
         {
-            [return: MarshalAs(UnmanagedType.U1)]
             get
             {
                 return this.chkDrill.Checked;
             }
-            [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 this.chkDrill.Checked = value;
@@ -1182,12 +1178,10 @@ namespace PCCP
 
         public bool p_bPreSig
         {
-            [return: MarshalAs(UnmanagedType.U1)]
             get
             {
                 return this.chkPreSig.Checked;
             }
-            [param: MarshalAs(UnmanagedType.U1)]
             set
             {
                 this.chkPreSig.Checked = value;
@@ -1204,7 +1198,7 @@ namespace PCCP
             }
             set
             {
-                this.txtDevMsg1.Text = value.TrimEnd(new char[0]);
+                this.txtDevMsg1.Text = value.TrimEnd();
             }
         }
 
@@ -1216,7 +1210,7 @@ namespace PCCP
             }
             set
             {
-                this.txtDevMsg2.Text = value.TrimEnd(new char[0]);
+                this.txtDevMsg2.Text = value.TrimEnd();
             }
         }
     }

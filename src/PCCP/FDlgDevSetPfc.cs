@@ -167,9 +167,8 @@ namespace PCCP
             }
             set
             {
-                // An empty char array makes TrimEnd strip trailing white space, which undoes the
-                // padding added by the getter.
-                txtDevMsg1.Text = value.TrimEnd(new Char[0]);
+                // TrimEnd strips trailing white space, which undoes the padding added by the getter.
+                txtDevMsg1.Text = value.TrimEnd();
             }
         }
         #endregion
@@ -188,7 +187,7 @@ namespace PCCP
             }
             set
             {
-                txtDevMsg2.Text = value.TrimEnd(new Char[0]);
+                txtDevMsg2.Text = value.TrimEnd();
             }
         }
         #endregion
@@ -374,7 +373,6 @@ namespace PCCP
             arr_strBlank = new string[8];
         }
 
-        [return: MarshalAs(UnmanagedType.U1)]
         bool IsSuppression(int intClass)
         {
             int i;
